@@ -73,8 +73,8 @@ namespace JJ_Calibration_Power_Devices_V10x
 
                 label_igs.Text = "Base load igs";
                 label_igd.Text = "Base load igd";
-                label_erc.Text = "Output C\n\rerc";
-                label_erl.Text = "Output L\n\rerl";
+                label_erc.Text = "Output C\r\nerc";
+                label_erl.Text = "Output L\r\nerl";
 
                 label_sense.Text = "Sense lead";
                 label_usen.Text = "Sense volt. usen";
@@ -94,10 +94,10 @@ namespace JJ_Calibration_Power_Devices_V10x
                 label_abgleich_ii.Text = "Adjustment current ii";
                 button_start_ii.Text = "Start condition";
                 button_speichern_ii.Text = "Save adjustment values";
-                label_abgleich_uik.Text = "Adjustment current uik";
+                label_abgleich_uik.Text = "Adjustment voltage uik";
                 button_start_uik.Text = "Start condition";
                 button_speichern_uik.Text = "Save adjustment values";
-                label_abgleich_uim.Text = "Adjustment current uim";
+                label_abgleich_uim.Text = "Adjustment voltage uim";
                 button_start_uim.Text = "Start condition";
                 button_speichern_uim.Text = "Save adjustment values";
 

@@ -47,7 +47,7 @@ namespace JJ_Calibration_Power_Devices_V10x
                 if (GlobalRef.ulin) s += GlobalRef.s_modul + "ulinofs\r" + GlobalRef.s_modul + "ulinvers\r";
                 // This is the same two-way choice as in Button_speichern_igs_igd_Click. Keep the
                 // two in step so that storing all and storing one give the same command.
-                if (GlobalRef.igs_igd) s += GlobalRef.s_modul + "igsofs\r" + GlobalRef.s_modul + "igsvers\r";
+                if (GlobalRef.igs_igd) s += GlobalRef.s_modul + "igsvers\r" + GlobalRef.s_modul + "igdvers\r";
                 else s += GlobalRef.s_modul + "igss\r";
             }
             // The four analog channel pairs are added only with option_a. They match the four

@@ -91,21 +91,18 @@ namespace JJ_Calibration_Power_Devices_V10x
 
                             if (j >= 0)
                             {
-                                // Takes the text from the blank after '=' up to, but not
-                                // including, the closing "\n". Example: "ui= 123\n" with '=' at 2
-                                // gives j = 4 and the text " 123". The leading blank also passes
-                                // through the digit loop below.
-                                c = s[i].Substring(j - 1, s[i].Length - j).ToCharArray(); // Zahl von IEEE-Block befreit
+                                // Takes the text after the blank up to, but not including, the
+                                // closing "\n". Example: "ui= 123\n" with '=' at 2 gives j = 4
+                                // and the text "123".
+                                c = s[i].Substring(j, s[i].Length - j - 1).ToCharArray(); // Zahl von IEEE-Block befreit
 
                                 // Bei IEEE-Block Dezimalzahl rauf- und runter-Maßstaben
                                 dez = 0;
                                 // Reads the number one character at a time and builds it in dez.
                                 // Digits shift left by one decimal place. The letters 'u', 'm' and
                                 // 's' rescale the value built so far by 1/1000000, 1/1000 and
-                                // 1000. Any other character, such as the leading blank, a sign or
-                                // a dot, is also treated as a digit with the value (char - 48).
-                                // The blank gives -16, which becomes a real part of the result
-                                // only if the blank is not at the front.
+                                // 1000. Any other character, such as a sign or a dot, is also
+                                // treated as a digit with the value (char - 48).
                                 for (k = 0; k <= c.GetUpperBound(0); k++) // Zahl komplett rausfiltern
                                 {
                                     // The scale letter acts only on the digits read so far. Digits
@@ -116,11 +113,8 @@ namespace JJ_Calibration_Power_Devices_V10x
                                     else if (c[k] == 's') dez *= 1000;
                                     else
                                     {
-                                        // Example: " 123" gives -16, then -159, then -1588, then
-                                        // -15877. With a single leading blank, the first step is
-                                        // 0*10 - 16. The blank therefore affects the result, so
-                                        // only replies of the exact expected form give the
-                                        // intended number.
+                                        // Example: "123" gives 1, then 12, then 123. Only replies
+                                        // of the exact expected form give the intended number.
                                         dez *= 10;
                                         dez += c[k] - 48;
                                     }
@@ -213,8 +207,11 @@ namespace JJ_Calibration_Power_Devices_V10x
                                         if (GlobalRef.max_i_10ma)
                                         {
                                             // Example: maxid 40000 mA gives a maximum of 40.00 A.
-                                            // Decimal division keeps the fraction.
+                                            // Decimal division keeps the fraction. A clamp of the
+                                            // value must not send "id", as for ulin in Form2_Load.
+                                            numericUpDown_id.ValueChanged -= NumericUpDown_id_ValueChanged;
                                             numericUpDown_id.Maximum = GlobalRef.maxid / 1000;
+                                            numericUpDown_id.ValueChanged += NumericUpDown_id_ValueChanged;
                                             label_ii_a.Text = "A";
                                             label_id_a.Text = "A";
                                         }
@@ -696,13 +693,11 @@ namespace JJ_Calibration_Power_Devices_V10x
 
                                 else if (s[i].StartsWith(GlobalRef.s_modul + "saf="))
                                 {
-                                    // Bits only ever tick boxes here. A cleared bit does not
-                                    // untick a box, so a box stays ticked until something else
-                                    // clears it.
-                                    if ((l & 1) == 1) checkBox_saf_u.Checked = true;
-                                    if ((l & 2) == 2) checkBox_saf_umod.Checked = true;
-                                    if ((l & 4) == 4) checkBox_saf_id.Checked = true;
-                                    if ((l & 8) == 8) checkBox_saf_idmod.Checked = true;
+                                    // Each bit ticks or unticks its box, as the device has it.
+                                    checkBox_saf_u.Checked = (l & 1) == 1;
+                                    checkBox_saf_umod.Checked = (l & 2) == 2;
+                                    checkBox_saf_id.Checked = (l & 4) == 4;
+                                    checkBox_saf_idmod.Checked = (l & 8) == 8;
                                 }
                                
                                 else if (s[i].StartsWith(GlobalRef.s_modul + "uiof="))
