@@ -28,10 +28,12 @@ namespace PowerSupplyStandIn
         [DllImport("libc")] private static extern void cfmakeraw(byte[] termios);
         [DllImport("libc", SetLastError = true)] private static extern int symlink(string target, string link);
 
-        private readonly PowerSupply geraet;
         private readonly int master;
         private readonly Thread thread;
         private volatile bool laeuft = true;
+
+        /// <summary>The device that answers.</summary>
+        public PowerSupply Geraet { get; }
 
         /// <summary>The name the program opens (a link to the pseudo-terminal's program end).</summary>
         public string Link { get; }
@@ -41,7 +43,7 @@ namespace PowerSupplyStandIn
 
         public PseudoTerminal(PowerSupply geraet, string link)
         {
-            this.geraet = geraet;
+            Geraet = geraet;
             Link = link;
             master = posix_openpt(O_RDWR | O_NOCTTY);
             if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0)
@@ -86,7 +88,7 @@ namespace PowerSupplyStandIn
                         befehl.Append(c);
                         continue;
                     }
-                    string antwort = geraet.Antwort(befehl.ToString());
+                    string antwort = Geraet.Antwort(befehl.ToString());
                     befehl.Clear();
                     if (antwort.Length > 0 && !Stumm)
                     {
