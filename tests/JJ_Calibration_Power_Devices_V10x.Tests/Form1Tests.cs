@@ -38,14 +38,13 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
             Run(() =>
             {
                 var form1 = Startfenster();
-                var box = Get<ComboBox>(form1, "comboBox_comport");
-                int vorher = box.Items.Count;
                 using (Geraet("01280"))
                 {
                     Call(form1, "ComboBox_comport_Click");
                     Call(form1, "ComboBox_comport_Click");
-                    Assert.Equal(vorher + 1, box.Items.Count);
-                    Assert.Contains(Link, box.Items.Cast<string>());
+                    var ports = SerialPort.GetPortNames().OrderBy(p => p, StringComparer.Ordinal).ToArray();
+                    Assert.Equal(ports, Get<ComboBox>(form1, "comboBox_comport").Items.Cast<string>().ToArray());
+                    Assert.Contains(Link, ports);
                 }
             });
         }

@@ -40,7 +40,14 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
             thread.Start();
         }
 
-        /// <summary>Runs a test body on the UI thread; closes what it left open.</summary>
+        private static List<string> meldungen = new List<string>();
+        private static DialogResult antwort;
+        private static bool erwartet;
+
+        /// <summary>
+        /// Runs a test body on the UI thread; answers every message box (an unexpected one fails
+        /// the test) and closes what the test left open.
+        /// </summary>
         public static void Run(Action test)
         {
             Exception fehler = null;
@@ -48,11 +55,34 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
             {
                 auftraege.Add(() =>
                 {
-                    try { test(); }
+                    meldungen = new List<string>();
+                    antwort = DialogResult.OK;
+                    erwartet = false;
+                    var timer = new System.Windows.Forms.Timer { Interval = 20 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                        {
+                            meldungen.Add(Get<string>(box, "msgbox_text"));
+                            box.DialogResult = antwort;
+                        }
+                    };
+                    timer.Start();
+                    aufraeumen.Add(timer);
+                    try
+                    {
+                        test();
+                        if (!erwartet && meldungen.Count > 0) throw new Exception("message box: " + string.Join(" | ", meldungen));
+                    }
                     catch (Exception e) { fehler = e; }
                     finally
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Dispose();
+                        // Closing runs the forms' FormClosing (timer off, port closed) before disposal.
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray())
+                        {
+                            f.Close();
+                            f.Dispose();
+                        }
                         foreach (IDisposable d in aufraeumen) d.Dispose();
                         aufraeumen.Clear();
                         fertig.Set();
@@ -127,28 +157,18 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
             return () => erledigt;
         }
 
-        /// <summary>Answers each message box with the given result and records its text.</summary>
+        /// <summary>From now on answers each message box with the given result; returns their texts.</summary>
         public static List<string> Meldungen(DialogResult antwort = DialogResult.OK)
         {
-            var texte = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 20 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
-                {
-                    texte.Add(Get<string>(box, "msgbox_text"));
-                    box.DialogResult = antwort;
-                }
-            };
-            timer.Start();
-            aufraeumen.Add(timer);
-            return texte;
+            Gui.antwort = antwort;
+            erwartet = true;
+            return meldungen;
         }
 
         /// <summary>The stand-in for a type, with its data file and changed values, on Link.</summary>
         public static PseudoTerminal Geraet(string typ, params string[] werte)
         {
-            string ordner = Path.GetDirectoryName(typeof(PowerSupply).Assembly.Location);
+            string ordner = AppDomain.CurrentDomain.BaseDirectory;
             var start = PowerSupply.LeseWerte(Path.Combine(ordner, "types", typ + ".txt"));
             foreach (string paar in werte) start[paar.Split('=')[0]] = paar.Split('=')[1];
             var pty = new PseudoTerminal(new PowerSupply(typ, start), Link);
