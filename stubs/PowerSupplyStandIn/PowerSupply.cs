@@ -12,7 +12,7 @@ namespace PowerSupplyStandIn
     public class PowerSupply
     {
         // Keys whose values are times, kept in µs and answered with the suffix "us".
-        private static readonly string[] Zeiten = { "mui", "mii", "muikm" };
+        private static readonly string[] Zeiten = { "mui", "mii", "muikm", "muik", "muim" };
         // Commands that only act and answer nothing ("abgl <code>" and "abglnkw <code>" start with abgl).
         private static readonly string[] Aktionen = { "antw", "echo", "rmd", "abgle", "eichwpoff", "eichwpon" };
 

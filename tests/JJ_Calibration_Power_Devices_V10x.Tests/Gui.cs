@@ -31,6 +31,8 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
         {
             var thread = new Thread(() =>
             {
+                // The program is German: dates and decimals as on its users' machines.
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 var pumpe = new System.Windows.Forms.Timer { Interval = 10 };
                 pumpe.Tick += (s, e) => DataReceivedPump.Pump();
                 pumpe.Start();
