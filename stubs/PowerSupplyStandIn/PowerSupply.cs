@@ -28,17 +28,26 @@ namespace PowerSupplyStandIn
             foreach (var paar in startwerte) werte[paar.Key] = paar.Value;
         }
 
-        /// <summary>Reads "key value" lines ('#' starts a comment), as in types/NNNNN.txt.</summary>
-        public static Dictionary<string, string> LeseWerte(string datei)
+        /// <summary>
+        /// Starting values of a type: the "key value" lines of types/TYPE.txt beside the program
+        /// ('#' starts a comment), then the "key=value" changes.
+        /// </summary>
+        public static Dictionary<string, string> Startwerte(string typ, IEnumerable<string> aenderungen)
         {
             var result = new Dictionary<string, string>();
-            if (!File.Exists(datei)) return result;
-            foreach (string zeile in File.ReadAllLines(datei))
+            string datei = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "types", typ + ".txt");
+            if (File.Exists(datei))
+                foreach (string zeile in File.ReadAllLines(datei))
+                {
+                    string z = zeile.Split('#')[0].Trim();
+                    if (z.Length == 0) continue;
+                    string[] teile = z.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
+                    result[teile[0]] = teile.Length > 1 ? teile[1].Trim() : "";
+                }
+            foreach (string aenderung in aenderungen)
             {
-                string z = zeile.Split('#')[0].Trim();
-                if (z.Length == 0) continue;
-                string[] teile = z.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
-                result[teile[0]] = teile.Length > 1 ? teile[1].Trim() : "";
+                string[] paar = aenderung.Split(new[] { '=' }, 2);
+                result[paar[0]] = paar.Length > 1 ? paar[1] : "";
             }
             return result;
         }

@@ -10,9 +10,7 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
     {
         private static Form1 Startfenster(string code = "4711")
         {
-            var form1 = new Form1();
-            form1.Show();
-            Warte(() => form1.Visible);
+            var form1 = Gui.Startfenster();
             Get<ComboBox>(form1, "comboBox_comport").SelectedItem = Link;
             Get<TextBox>(form1, "textBox_code").Text = code;
             return form1;

@@ -10,14 +10,6 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
     /// <summary>The start window: ports, language, previews, close.</summary>
     public class Form1Tests
     {
-        private static Form1 Startfenster()
-        {
-            var form1 = new Form1();
-            form1.Show();
-            Warte(() => form1.Visible);
-            return form1;
-        }
-
         [Fact]
         public void Start_selects_115200_and_lists_the_ports_found()
         {

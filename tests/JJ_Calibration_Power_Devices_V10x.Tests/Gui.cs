@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -170,10 +169,7 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
         /// <summary>The stand-in for a type, with its data file and changed values, on Link.</summary>
         public static PseudoTerminal Geraet(string typ, params string[] werte)
         {
-            string ordner = AppDomain.CurrentDomain.BaseDirectory;
-            var start = PowerSupply.LeseWerte(Path.Combine(ordner, "types", typ + ".txt"));
-            foreach (string paar in werte) start[paar.Split('=')[0]] = paar.Split('=')[1];
-            var pty = new PseudoTerminal(new PowerSupply(typ, start), Link);
+            var pty = new PseudoTerminal(new PowerSupply(typ, PowerSupply.Startwerte(typ, werte)), Link);
             aufraeumen.Add(pty);
             return pty;
         }
@@ -198,6 +194,15 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
             GlobalRef.vorschau = false;
             GlobalRef.com_port = Link;
             GlobalRef.baudrate = 115200;
+        }
+
+        /// <summary>The start window, shown.</summary>
+        public static Form1 Startfenster()
+        {
+            var form1 = new Form1();
+            form1.Show();
+            Warte(() => form1.Visible);
+            return form1;
         }
 
         /// <summary>Form2 opened (not modal) on the stand-in, as Form1 opens it after Typ().</summary>
