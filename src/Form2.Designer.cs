@@ -713,7 +713,7 @@ namespace JJ_Calibration_Power_Devices_V10x
             {
                 s_senden = s_senden + GlobalRef.s_modul + "eichwpoff\r" + hilf_s;
                 string hilf;
-                hilf = System.DateTime.Now.Date.ToShortDateString();
+                hilf = System.DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 s_senden = s_senden + GlobalRef.s_modul + "abgd " + hilf.Replace(".", "") + "\r" + GlobalRef.s_modul + "eichwpon\r";
                 speichern_fertig = false;
             }

@@ -223,6 +223,18 @@ namespace JJ_Calibration_Power_Devices_V10x.Tests
                     pty.Geraet.Empfangen.Where(b => !b.EndsWith("?")));
                 Assert.Equal(DateTime.Now.ToString("ddMMyyyy"), pty.Geraet.Wert("abgd"));
                 Assert.Equal(new[] { "Möchten Sie wirklich speichern?", "Möchten Sie wirklich speichern?", "Werte gespeichert" }, meldungen);
+
+                // A short date with slashes gives the same ddMMyyyy.
+                var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try
+                {
+                    pty.Geraet.LoescheEmpfangen();
+                    C<Button>(f, "button_speichern_ui").PerformClick();
+                    Assert.True(Warte(() => pty.Geraet.Empfangen.Contains("eichwpon")));
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultur; }
+                Assert.Contains("abgd " + DateTime.Now.ToString("ddMMyyyy"), pty.Geraet.Empfangen);
             });
         }
 
