@@ -1273,11 +1273,12 @@ namespace JJ_Calibration_Power_Devices_V10x
                 {
                     timer1.Enabled = false;                         //  stop timer1
                     progressBar1.Value = 0;                         //  Balken in Progressbar nach links setzen
-                    MessageBox.Show("Falsches Gerät.", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (GlobalRef.english == false) MessageBox.Show("Falsches Gerät.", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else MessageBox.Show("Wrong device.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 timer1.Enabled = false;                         //  stop timer1
             }
-            if (timer1_zaehler > 50)                            //  Timeout
+            else if (timer1_zaehler > 50)                       //  Timeout
             {
                 timer1.Enabled = false;                         //  stop timer1
                 progressBar1.Value = 0;                         //  Balken in Progressbar nach links setzen
@@ -1318,9 +1319,16 @@ namespace JJ_Calibration_Power_Devices_V10x
                 Abgleichfenster.ShowDialog();
                 serialPort1.PortName = GlobalRef.com_port;          //  setze comport
                 serialPort1.BaudRate = GlobalRef.baudrate;
-                serialPort1.Open();                                 //  comport öffnen falls noch nicht offen
-                timer3_zaehler = 0;
-                timer3.Enabled = true;                              //  start timer3
+                try
+                {
+                    serialPort1.Open();                             //  comport öffnen falls noch nicht offen
+                    timer3_zaehler = 0;
+                    timer3.Enabled = true;                          //  start timer3
+                }
+                catch (Exception message)
+                {
+                    MessageBox.Show(message.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
 
         }
