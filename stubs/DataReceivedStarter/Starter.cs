@@ -28,13 +28,20 @@ namespace DataReceivedStarter
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     foreach (FieldInfo feld in form.GetType().GetFields(Intern | BindingFlags.Public))
-                        if (feld.FieldType == typeof(SerialPort) && feld.GetValue(form) is SerialPort port && port.IsOpen && port.BytesToRead > 0)
+                        if (feld.FieldType == typeof(SerialPort) && feld.GetValue(form) is SerialPort port && HatDaten(port))
                             onDataReceived.Invoke(port, new[] { zeichen });
             }
             finally
             {
                 aktiv = false;
             }
+        }
+
+        // A port whose device has gone (adapter unplugged) raises no event, as on Windows.
+        private static bool HatDaten(SerialPort port)
+        {
+            try { return port.IsOpen && port.BytesToRead > 0; }
+            catch (System.IO.IOException) { return false; }
         }
     }
 
