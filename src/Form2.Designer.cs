@@ -1,772 +1,1047 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace JJ_Calibration_Power_Devices_V10x
 {
-    partial class Form2 {
-        private void NumericUpDown_fu_ValueChanged(object sender, System.EventArgs e)
-        {
-            if (fu_abfragen) s_senden = s_senden + GlobalRef.s_modul + "fu " + numericUpDown_fu.Value + "\r";
-        }
-
-        private void NumericUpDown_fu_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "fu " + numericUpDown_fu.Value + "\r";
-                numericUpDown_fu.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_fu.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                fu_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_fu_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_fu.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_uic_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (uic_abfragen) s_senden = s_senden + GlobalRef.s_modul + "uic " + numericUpDown_uic.Value + "\r";
-        }
-
-        private void NumericUpDown_uic_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "uic " + numericUpDown_uic.Value + "\r";
-                numericUpDown_uic.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_uic.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                uic_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_uic_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_uic.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_udc_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (udc_abfragen) s_senden = s_senden + GlobalRef.s_modul + "udc " + numericUpDown_udc.Value + "\r";
-        }
-
-        private void NumericUpDown_udc_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "udc " + numericUpDown_udc.Value + "\r";
-                numericUpDown_udc.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_udc.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                udc_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_udc_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_udc.BackColor = System.Drawing.Color.White;
-        }
-
-        private void RadioButton_un_Click(System.Object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (radioButton_un_on.Checked) a = 1;
-            s_senden = s_senden + GlobalRef.s_modul + "un " + a + "\r";
-        }
-
-        private void NumericUpDown_id_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (id_abfragen) s_senden = s_senden + GlobalRef.s_modul + "id " + (int)(numericUpDown_id.Value * GlobalRef.teiler_id) + "\r";
-        }
-
-        private void NumericUpDown_id_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "id " + (int)(numericUpDown_id.Value * GlobalRef.teiler_id) + "\r";
-                numericUpDown_id.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_id.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                id_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_id_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_id.BackColor = System.Drawing.Color.White;
-        }
-
-        private void Label_scroll_id_Click(System.Object sender, System.EventArgs e)
-        {
-            if (GlobalRef.max_i_10ma && radioButton_mvid_10ua_10ma.Checked)
-            {
-                if (label_scroll_id.Text == "0,01")
-                {
-                    numericUpDown_id.Increment = 0.1m;
-                    label_scroll_id.Text = "0,1";
-                }
-                else if (label_scroll_id.Text == "0,1")
-                {
-                    numericUpDown_id.Increment = 1m;
-                    label_scroll_id.Text = "1";
-                }
-                else if (label_scroll_id.Text == "1")
-                {
-                    numericUpDown_id.Increment = 10m;
-                    label_scroll_id.Text = "10";
-                }
-                else
-                {
-                    label_scroll_id.Text = "0,01";
-                    numericUpDown_id.Increment = 0.01m;
-                }
-            }
-            else
-            {
-                if (label_scroll_id.Text == "0,1")
-                {
-                    numericUpDown_id.Increment = 1m;
-                    label_scroll_id.Text = "1";
-                }
-                else if (label_scroll_id.Text == "1")
-                {
-                    numericUpDown_id.Increment = 10m;
-                    label_scroll_id.Text = "10";
-                }
-                else if (label_scroll_id.Text == "10")
-                {
-                    numericUpDown_id.Increment = 100m;
-                    label_scroll_id.Text = "100";
-                }
-                else if (label_scroll_id.Text == "100")
-                {
-                    numericUpDown_id.Increment = 1000m;
-                    label_scroll_id.Text = "1000";
-                }
-                else
-                {
-                    if (GlobalRef.teiler_id == 10)
-                    {
-                        label_scroll_id.Text = "0,1";
-                        numericUpDown_id.Increment = 0.1m;
-                    }
-                    else
-                    {
-                        label_scroll_id.Text = "1";
-                        numericUpDown_id.Increment = 1m;
-                    }
-                }
-            }
-        }
-
-        private void label_scroll_id_MouseEnter(System.Object sender, System.EventArgs e)
-        {
-            label_scroll_id.BackColor = System.Drawing.Color.FromArgb(200, 230, 255);
-        }
-
-        private void label_scroll_id_MouseLeave(System.Object sender, System.EventArgs e)
-        {
-            label_scroll_id.BackColor = System.Drawing.Color.FromArgb(255, 245, 170);
-        }
-
-        private void NumericUpDown_idic_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (idic_abfragen) s_senden = s_senden + GlobalRef.s_modul + "idic " + numericUpDown_idic.Value + "\r";
-        }
-
-        private void NumericUpDown_idic_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "idic " + numericUpDown_idic.Value + "\r";
-                numericUpDown_idic.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_idic.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                idic_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_idic_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_idic.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_iddc_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (iddc_abfragen) s_senden = s_senden + GlobalRef.s_modul + "iddc " + numericUpDown_iddc.Value + "\r";
-        }
-
-        private void NumericUpDown_iddc_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "iddc " + numericUpDown_iddc.Value + "\r";
-                numericUpDown_iddc.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_iddc.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                iddc_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_iddc_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_iddc.BackColor = System.Drawing.Color.White;
-        }
-
-        private void RadioButton_idn_Click(System.Object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (radioButton_idn_on.Checked) a = 1;
-            s_senden = s_senden + GlobalRef.s_modul + "idn " + a + "\r";
-        }
-
-        private void NumericUpDown_um_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (um_abfragen) s_senden = s_senden + GlobalRef.s_modul + "um " + numericUpDown_um.Value + "\r";
-        }
-
-        private void NumericUpDown_um_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "um " + numericUpDown_um.Value + "\r";
-                numericUpDown_um.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_um.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                um_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_um_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_um.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_is_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (is_abfragen) s_senden = s_senden + GlobalRef.s_modul + "is " + (int)(numericUpDown_is.Value * GlobalRef.teiler_is) + "\r";
-        }
-
-        private void NumericUpDown_is_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "is " + (int)(numericUpDown_is.Value * GlobalRef.teiler_is) + "\r";
-                numericUpDown_is.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_is.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                is_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_is_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_is.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_p_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (p_abfragen) s_senden = s_senden + GlobalRef.s_modul + "p " + (int)(numericUpDown_p.Value * GlobalRef.teiler_p) + "\r";
-        }
-
-        private void NumericUpDown_p_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "p " + (int)(numericUpDown_p.Value * GlobalRef.teiler_p) + "\r";
-                numericUpDown_p.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_p.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                p_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_p_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_p.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_ulin_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (ulin_abfragen) s_senden = s_senden + GlobalRef.s_modul + "ulin " + numericUpDown_ulin.Value + "\r";
-        }
-
-        private void NumericUpDown_ulin_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "ulin " + numericUpDown_ulin.Value + "\r";
-                numericUpDown_ulin.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_ulin.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                ulin_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_ulin_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_ulin.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_igd_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (igd_abfragen) s_senden = s_senden + GlobalRef.s_modul + "igd " + numericUpDown_igd.Value + "\r";
-        }
-
-        private void NumericUpDown_igd_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "igd " + numericUpDown_igd.Value + "\r";
-                numericUpDown_igd.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_igd.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                igd_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_igd_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_igd.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_igs_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (igs_abfragen) s_senden = s_senden + GlobalRef.s_modul + "igs " + numericUpDown_igs.Value + "\r";
-        }
-
-        private void NumericUpDown_igs_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "igs " + numericUpDown_igs.Value + "\r";
-                numericUpDown_igs.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_igs.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                igs_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_igs_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_igs.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_erc_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (erc_abfragen) s_senden = s_senden + GlobalRef.s_modul + "erc " + numericUpDown_erc.Value + "\r";
-        }
-
-        private void NumericUpDown_erc_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "erc " + numericUpDown_erc.Value + "\r";
-                numericUpDown_erc.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_erc.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                erc_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_erc_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_erc.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_erl_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (erl_abfragen) s_senden = s_senden + GlobalRef.s_modul + "erl " + numericUpDown_erl.Value + "\r";
-        }
-
-        private void NumericUpDown_erl_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "erl " + numericUpDown_erl.Value + "\r";
-                numericUpDown_erl.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_erl.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                erl_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_erl_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_erl.BackColor = System.Drawing.Color.White;
-        }
-
-        private void RadioButton_sen_Click(System.Object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (radioButton_sen_on.Checked) a = 1;
-            s_senden = s_senden + GlobalRef.s_modul + "sen " + a + "\r";
-        }
-
-        private void NumericUpDown_usen_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (usen_abfragen) s_senden = s_senden + GlobalRef.s_modul + "usen " + numericUpDown_usen.Value + "\r";
-        }
-
-        private void NumericUpDown_usen_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "usen " + numericUpDown_usen.Value + "\r";
-                numericUpDown_usen.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_usen.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                usen_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_usen_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_usen.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_do_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (do_abfragen) s_senden = s_senden + GlobalRef.s_modul + "do " + numericUpDown_do.Value + "\r";
-        }
-
-        private void NumericUpDown_do_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "do " + numericUpDown_do.Value + "\r";
-                numericUpDown_do.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_do.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                do_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_do_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_do.BackColor = System.Drawing.Color.White;
-        }
-
-        private void RadioButton_shutd_Click(object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (radioButton_shutd_on.Checked) a = 1;
-            s_senden = s_senden + GlobalRef.s_modul + "shutd " + a + "\r";
-        }
-
-        private void CheckBox_saf_Click(System.Object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (checkBox_saf_u.Checked)     a = a | 1;
-            if (checkBox_saf_umod.Checked)  a = a | 2;
-            if (checkBox_saf_id.Checked)    a = a | 4;
-            if (checkBox_saf_idmod.Checked) a = a | 8;
-            s_senden = s_senden + GlobalRef.s_modul + "saf " + a + "\r";
-        }
-
-        private void NumericUpDown_mui_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (mui_abfragen) s_senden = s_senden + GlobalRef.s_modul + "mui " + (int)(numericUpDown_mui.Value * teiler_zeit) + "\r";
-        }
-
-        private void NumericUpDown_mui_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "mui " + (int)(numericUpDown_mui.Value * teiler_zeit) + "\r";
-                numericUpDown_mui.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_mui.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                mui_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_mui_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_mui.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_fui_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (fui_abfragen) s_senden = s_senden + GlobalRef.s_modul + "fui " + numericUpDown_fui.Value + "\r";
-        }
-
-        private void NumericUpDown_fui_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "fui " + numericUpDown_fui.Value + "\r";
-                numericUpDown_fui.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_fui.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                fui_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_fui_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_fui.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_mii_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (mii_abfragen) s_senden = s_senden + GlobalRef.s_modul + "mii " + (int)(numericUpDown_mii.Value * teiler_zeit) + "\r";
-        }
-
-        private void NumericUpDown_mii_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "mii " + (int)(numericUpDown_mii.Value * teiler_zeit) + "\r";
-                numericUpDown_mii.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_mii.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                mii_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_mii_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_mii.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_fii_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (fii_abfragen) s_senden = s_senden + GlobalRef.s_modul + "fii " + numericUpDown_fii.Value + "\r";
-        }
-
-        private void NumericUpDown_fii_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "fii " + numericUpDown_fii.Value + "\r";
-                numericUpDown_fii.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_fii.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                fii_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_fii_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_fii.BackColor = System.Drawing.Color.White;
-        }
-
-        private void NumericUpDown_muikm_ValueChanged(System.Object sender, System.EventArgs e)
-        {
-            if (muikm_abfragen) s_senden = s_senden + GlobalRef.s_modul + "muikm " + (int)(numericUpDown_muikm.Value * teiler_zeit) + "\r";
-        }
-
-        private void NumericUpDown_muikm_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r')
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "muikm " + (int)(numericUpDown_muikm.Value * teiler_zeit) + "\r";
-                numericUpDown_muikm.BackColor = System.Drawing.Color.White;
-            }
-            else
-            {
-                numericUpDown_muikm.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-                muikm_abfragen = false;
-            }
-        }
-
-        private void NumericUpDown_muikm_Leave(System.Object sender, System.EventArgs e)
-        {
-            numericUpDown_muikm.BackColor = System.Drawing.Color.White;
-        }
-
-        private void RadioButton_suikm_Click(System.Object sender, System.EventArgs e)
-        {
-            int a;
-            a = 0;
-            if (radioButton_suikm_uim.Checked) a = 1;
-            s_senden = s_senden + GlobalRef.s_modul + "suikm " + a + "\r";
-        }
-
-        private void Button_eichdaten_Click(System.Object sender, System.EventArgs e)
-        {
-            timer1.Enabled = false;
-            serialPort1.Close();
-            Form3 form3 = new Form3();
-            form3.Owner = this;
-            form3.ShowDialog();
-            Port_oeffnen();
-        }
-
-        private void Button_abgz_setzen_Click(System.Object sender, System.EventArgs e)
-        {
-            System.Windows.Forms.DialogResult result;
-            if (!GlobalRef.english) result = System.Windows.Forms.MessageBox.Show("Möchten Sie wirklich speichern?", "Abgleichwerte speichern", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            else result = System.Windows.Forms.MessageBox.Show("Do you want save?", "Save adjustment values", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            if (result == System.Windows.Forms.DialogResult.Yes)
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "eichwpoff\r";
-                s_senden = s_senden + GlobalRef.s_modul + "abgz " + (int)numericUpDown_abgz_setzen.Value + "\r" + GlobalRef.s_modul + "eichwpon\r";
-                speichern_fertig = false;
-            }
-        }
-
-        private void Button_abgleich()
-        {
-            s_senden = s_senden + GlobalRef.s_modul + "mui 30ms\r" + GlobalRef.s_modul + "mii 30ms\r";
-            if (GlobalRef.uik) s_senden = s_senden + GlobalRef.s_modul + "muik 30ms\r";
-            if (GlobalRef.option_m) s_senden = s_senden + GlobalRef.s_modul + "muim 30ms\r";
-            s_senden = s_senden + GlobalRef.s_modul + "shutd 1\r" + GlobalRef.s_modul + "sen 0\r" + GlobalRef.s_modul + "p " + (int)(GlobalRef.maxp * GlobalRef.teiler_p) + "\r";
-            if (GlobalRef.option_a) s_senden = s_senden + GlobalRef.s_modul + "saf 0\r";
-            if (GlobalRef.option_h) s_senden = s_senden + GlobalRef.s_modul + "un 0\r" + GlobalRef.s_modul + "idn 0\r";
-            if (GlobalRef.ulin) s_senden = s_senden + GlobalRef.s_modul + "ulin " + (int)GlobalRef.start_ulin + "\r";
-            if (GlobalRef.igs_igd) s_senden = s_senden + GlobalRef.s_modul + "igd 1\r" + GlobalRef.s_modul + "igs " + (int)GlobalRef.start_igs + "\r";
-        }
-
-        private void Button_abgleich_u_ui_uik_uim_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich();
-            s_senden = s_senden + GlobalRef.s_modul + "u 0\r"
-                     + GlobalRef.s_modul + "id " + (int)(GlobalRef.maxid / 100m * GlobalRef.teiler_id) + "\r"
-                     + GlobalRef.s_modul + "um " + (int)GlobalRef.maxum + "\r"
-                     + GlobalRef.s_modul + "is " + (int)(GlobalRef.maxis * GlobalRef.teiler_is) + "\r"
-                     + GlobalRef.s_modul + "shutd 0\r";
-        }
-
-        private void Button_abgleich_id_ii_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich();
-            s_senden = s_senden + GlobalRef.s_modul + "id 0\r"
-                     + GlobalRef.s_modul + "u " + (int)(20000m * GlobalRef.teiler_u) + "\r"
-                     + GlobalRef.s_modul + "um " + (int)GlobalRef.maxum + "\r"
-                     + GlobalRef.s_modul + "is " + (int)(GlobalRef.maxis * GlobalRef.teiler_is) + "\r"
-                     + GlobalRef.s_modul + "shutd 0\r";
-        }
-
-        private void Button_abgleich_um_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich();
-            s_senden = s_senden + GlobalRef.s_modul + "um 0\r"
-                     + GlobalRef.s_modul + "id " + (int)(GlobalRef.maxid / 100m * GlobalRef.teiler_id) + "\r"
-                     + GlobalRef.s_modul + "u " + (int)(GlobalRef.maxu * GlobalRef.teiler_u) + "\r"
-                     + GlobalRef.s_modul + "is " + (int)(GlobalRef.maxis * GlobalRef.teiler_is) + "\r"
-                     + GlobalRef.s_modul + "shutd 0\r";
-        }
-
-        private void Button_abgleich_is_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich();
-            s_senden = s_senden + GlobalRef.s_modul + "is 0\r"
-                     + GlobalRef.s_modul + "u " + (int)(20000m * GlobalRef.teiler_u) + "\r"
-                     + GlobalRef.s_modul + "um " + (int)GlobalRef.maxum + "\r"
-                     + GlobalRef.s_modul + "id " + (int)(GlobalRef.maxid * GlobalRef.teiler_id) + "\r"
-                     + GlobalRef.s_modul + "shutd 0\r";
-        }
-
-        private void Button_abgleich_speichern(string hilf_s)
-        {
-            System.Windows.Forms.DialogResult result;
-            if (!GlobalRef.english) result = System.Windows.Forms.MessageBox.Show("Möchten Sie wirklich speichern?", "Abgleichwerte speichern", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            else result = System.Windows.Forms.MessageBox.Show("Do you want save?", "Save adjustment values", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            if (result == System.Windows.Forms.DialogResult.Yes)
-            {
-                s_senden = s_senden + GlobalRef.s_modul + "eichwpoff\r" + hilf_s;
-                string hilf;
-                hilf = System.DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                s_senden = s_senden + GlobalRef.s_modul + "abgd " + hilf.Replace(".", "") + "\r" + GlobalRef.s_modul + "eichwpon\r";
-                speichern_fertig = false;
-            }
-        }
-
-        private void Button_speichern_ui_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "uiofs\r" + GlobalRef.s_modul + "uivers\r");
-        }
-
-        private void Button_speichern_ii_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "iiofs\r" + GlobalRef.s_modul + "iivers\r");
-        }
-
-        private void Button_speichern_uik_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "uikofs\r" + GlobalRef.s_modul + "uikvers\r");
-        }
-
-        private void Button_speichern_uim_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "uimofs\r" + GlobalRef.s_modul + "uimvers\r");
-        }
-
-        private void Button_speichern_u_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "uofs\r" + GlobalRef.s_modul + "uvers\r");
-        }
-
-        private void Button_speichern_id_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "idofs\r" + GlobalRef.s_modul + "idvers\r");
-        }
-
-        private void Button_speichern_um_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "umofs\r" + GlobalRef.s_modul + "umvers\r");
-        }
-
-        private void Button_speichern_is_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "isofs\r" + GlobalRef.s_modul + "isvers\r");
-        }
-
-        private void Button_speichern_usen_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "usenofs\r" + GlobalRef.s_modul + "usenvers\r");
-        }
-
-        private void Button_speichern_ulin_Click(System.Object sender, System.EventArgs e)
-        {
-            Button_abgleich_speichern(GlobalRef.s_modul + "ulinofs\r" + GlobalRef.s_modul + "ulinvers\r");
-        }
+  public partial class Form2 : Form
+  {
+    /// <summary>
+    /// All controls are created and layout suspended before Part2 to Part8 run.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.components = new System.ComponentModel.Container();
+      this.button_beenden = new System.Windows.Forms.Button();
+      this.panel_temp_a = new System.Windows.Forms.Panel();
+      this.panel_temp = new System.Windows.Forms.Panel();
+      this.textBox_temp2 = new System.Windows.Forms.TextBox();
+      this.label_temp1 = new System.Windows.Forms.Label();
+      this.label_temp2 = new System.Windows.Forms.Label();
+      this.textBox_temp1 = new System.Windows.Forms.TextBox();
+      this.label_temp = new System.Windows.Forms.Label();
+      this.panel_meld_a = new System.Windows.Forms.Panel();
+      this.panel_meld = new System.Windows.Forms.Panel();
+      this.led_sense = new System.Windows.Forms.Panel();
+      this.label_led_sense = new System.Windows.Forms.Label();
+      this.led_vo = new System.Windows.Forms.Panel();
+      this.label_led_vo = new System.Windows.Forms.Label();
+      this.led_netz = new System.Windows.Forms.Panel();
+      this.led_t = new System.Windows.Forms.Panel();
+      this.led_ps = new System.Windows.Forms.Panel();
+      this.led_p = new System.Windows.Forms.Panel();
+      this.led_stv = new System.Windows.Forms.Panel();
+      this.led_is = new System.Windows.Forms.Panel();
+      this.led_id = new System.Windows.Forms.Panel();
+      this.label_led_t = new System.Windows.Forms.Label();
+      this.label_led_ps = new System.Windows.Forms.Label();
+      this.label_led_netz = new System.Windows.Forms.Label();
+      this.label_led_p = new System.Windows.Forms.Label();
+      this.label_led_is = new System.Windows.Forms.Label();
+      this.label_led_id = new System.Windows.Forms.Label();
+      this.label_led_stv = new System.Windows.Forms.Label();
+      this.label_led_um = new System.Windows.Forms.Label();
+      this.led_um = new System.Windows.Forms.Panel();
+      this.label_led_u = new System.Windows.Forms.Label();
+      this.led_u = new System.Windows.Forms.Panel();
+      this.label_meld = new System.Windows.Forms.Label();
+      this.label_soll = new System.Windows.Forms.Label();
+      this.panel_soll = new System.Windows.Forms.Panel();
+      this.panel_erl = new System.Windows.Forms.Panel();
+      this.numericUpDown_erl = new System.Windows.Forms.NumericUpDown();
+      this.label_erl = new System.Windows.Forms.Label();
+      this.panel_abgleich_id = new System.Windows.Forms.Panel();
+      this.panel_idver = new System.Windows.Forms.Panel();
+      this.button_idver_minus1 = new System.Windows.Forms.Button();
+      this.button_idver_plus1 = new System.Windows.Forms.Button();
+      this.button_idver_minus1000 = new System.Windows.Forms.Button();
+      this.button_idver_minus100 = new System.Windows.Forms.Button();
+      this.button_idver_minus10 = new System.Windows.Forms.Button();
+      this.button_idver_plus100 = new System.Windows.Forms.Button();
+      this.button_idver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_idver = new System.Windows.Forms.NumericUpDown();
+      this.button_idver_plus10 = new System.Windows.Forms.Button();
+      this.label_idver = new System.Windows.Forms.Label();
+      this.button_speichern_id = new System.Windows.Forms.Button();
+      this.button_start_id = new System.Windows.Forms.Button();
+      this.panel_idof = new System.Windows.Forms.Panel();
+      this.button_idof_minus100 = new System.Windows.Forms.Button();
+      this.button_idof_minus10 = new System.Windows.Forms.Button();
+      this.button_idof_minus1 = new System.Windows.Forms.Button();
+      this.button_idof_plus10 = new System.Windows.Forms.Button();
+      this.button_idof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_idof = new System.Windows.Forms.NumericUpDown();
+      this.button_idof_plus1 = new System.Windows.Forms.Button();
+      this.label_idof = new System.Windows.Forms.Label();
+      this.label_abgleich_id = new System.Windows.Forms.Label();
+      this.panel_p = new System.Windows.Forms.Panel();
+      this.label_p_w = new System.Windows.Forms.Label();
+      this.numericUpDown_p = new System.Windows.Forms.NumericUpDown();
+      this.label_p = new System.Windows.Forms.Label();
+      this.panel_abgleich_u = new System.Windows.Forms.Panel();
+      this.panel_uver = new System.Windows.Forms.Panel();
+      this.button_uver_minus1 = new System.Windows.Forms.Button();
+      this.button_uver_plus1 = new System.Windows.Forms.Button();
+      this.button_uver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uver_minus100 = new System.Windows.Forms.Button();
+      this.button_uver_minus10 = new System.Windows.Forms.Button();
+      this.button_uver_plus100 = new System.Windows.Forms.Button();
+      this.button_uver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uver = new System.Windows.Forms.NumericUpDown();
+      this.button_uver_plus10 = new System.Windows.Forms.Button();
+      this.label_uver = new System.Windows.Forms.Label();
+      this.button_speichern_u = new System.Windows.Forms.Button();
+      this.button_start_u = new System.Windows.Forms.Button();
+      this.panel_uof = new System.Windows.Forms.Panel();
+      this.button_uof_minus100 = new System.Windows.Forms.Button();
+      this.button_uof_minus10 = new System.Windows.Forms.Button();
+      this.button_uof_minus1 = new System.Windows.Forms.Button();
+      this.button_uof_plus10 = new System.Windows.Forms.Button();
+      this.button_uof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_uof = new System.Windows.Forms.NumericUpDown();
+      this.button_uof_plus1 = new System.Windows.Forms.Button();
+      this.label_uof = new System.Windows.Forms.Label();
+      this.label_abgleich_u = new System.Windows.Forms.Label();
+      this.panel_ulin = new System.Windows.Forms.Panel();
+      this.label_ulin_v = new System.Windows.Forms.Label();
+      this.numericUpDown_ulin = new System.Windows.Forms.NumericUpDown();
+      this.label_ulin = new System.Windows.Forms.Label();
+      this.panel_abgleich_is = new System.Windows.Forms.Panel();
+      this.panel_isver = new System.Windows.Forms.Panel();
+      this.button_isver_minus1 = new System.Windows.Forms.Button();
+      this.button_isver_plus1 = new System.Windows.Forms.Button();
+      this.button_isver_minus1000 = new System.Windows.Forms.Button();
+      this.button_isver_minus100 = new System.Windows.Forms.Button();
+      this.button_isver_minus10 = new System.Windows.Forms.Button();
+      this.button_isver_plus100 = new System.Windows.Forms.Button();
+      this.button_isver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_isver = new System.Windows.Forms.NumericUpDown();
+      this.button_isver_plus10 = new System.Windows.Forms.Button();
+      this.label_isver = new System.Windows.Forms.Label();
+      this.button_speichern_is = new System.Windows.Forms.Button();
+      this.button_start_is = new System.Windows.Forms.Button();
+      this.panel_isof = new System.Windows.Forms.Panel();
+      this.button_isof_minus100 = new System.Windows.Forms.Button();
+      this.button_isof_minus10 = new System.Windows.Forms.Button();
+      this.button_isof_minus1 = new System.Windows.Forms.Button();
+      this.button_isof_plus10 = new System.Windows.Forms.Button();
+      this.button_isof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_isof = new System.Windows.Forms.NumericUpDown();
+      this.button_isof_plus1 = new System.Windows.Forms.Button();
+      this.label_isof = new System.Windows.Forms.Label();
+      this.label_abgleich_is = new System.Windows.Forms.Label();
+      this.panel_erc = new System.Windows.Forms.Panel();
+      this.numericUpDown_erc = new System.Windows.Forms.NumericUpDown();
+      this.label_erc = new System.Windows.Forms.Label();
+      this.panel_do = new System.Windows.Forms.Panel();
+      this.numericUpDown_do = new System.Windows.Forms.NumericUpDown();
+      this.label_do = new System.Windows.Forms.Label();
+      this.panel_abgleich_um = new System.Windows.Forms.Panel();
+      this.panel_umver = new System.Windows.Forms.Panel();
+      this.button_umver_minus1 = new System.Windows.Forms.Button();
+      this.button_umver_plus1 = new System.Windows.Forms.Button();
+      this.button_umver_minus1000 = new System.Windows.Forms.Button();
+      this.button_umver_minus100 = new System.Windows.Forms.Button();
+      this.button_umver_minus10 = new System.Windows.Forms.Button();
+      this.button_umver_plus100 = new System.Windows.Forms.Button();
+      this.button_umver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_umver = new System.Windows.Forms.NumericUpDown();
+      this.button_umver_plus10 = new System.Windows.Forms.Button();
+      this.label_umver = new System.Windows.Forms.Label();
+      this.button_speichern_um = new System.Windows.Forms.Button();
+      this.button_start_um = new System.Windows.Forms.Button();
+      this.panel_umof = new System.Windows.Forms.Panel();
+      this.button_umof_minus100 = new System.Windows.Forms.Button();
+      this.button_umof_minus10 = new System.Windows.Forms.Button();
+      this.button_umof_minus1 = new System.Windows.Forms.Button();
+      this.button_umof_plus10 = new System.Windows.Forms.Button();
+      this.button_umof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_umof = new System.Windows.Forms.NumericUpDown();
+      this.button_umof_plus1 = new System.Windows.Forms.Button();
+      this.label_umof = new System.Windows.Forms.Label();
+      this.label_abgleich_um = new System.Windows.Forms.Label();
+      this.panel_id = new System.Windows.Forms.Panel();
+      this.label_idf_a = new System.Windows.Forms.Label();
+      this.label_scroll_id = new System.Windows.Forms.Label();
+      this.numericUpDown_iddc = new System.Windows.Forms.NumericUpDown();
+      this.label_iddc = new System.Windows.Forms.Label();
+      this.panel_idn = new System.Windows.Forms.Panel();
+      this.radioButton_idn_on = new System.Windows.Forms.RadioButton();
+      this.radioButton_idn_off = new System.Windows.Forms.RadioButton();
+      this.label_idf = new System.Windows.Forms.Label();
+      this.label_idn = new System.Windows.Forms.Label();
+      this.numericUpDown_idic = new System.Windows.Forms.NumericUpDown();
+      this.label_idic = new System.Windows.Forms.Label();
+      this.textBox_idf = new System.Windows.Forms.TextBox();
+      this.label_id_a = new System.Windows.Forms.Label();
+      this.numericUpDown_id = new System.Windows.Forms.NumericUpDown();
+      this.label_id = new System.Windows.Forms.Label();
+      this.panel_u = new System.Windows.Forms.Panel();
+      this.label_uf_v = new System.Windows.Forms.Label();
+      this.label_uf = new System.Windows.Forms.Label();
+      this.textBox_uf = new System.Windows.Forms.TextBox();
+      this.label_scroll_u = new System.Windows.Forms.Label();
+      this.panel_un = new System.Windows.Forms.Panel();
+      this.radioButton_un_on = new System.Windows.Forms.RadioButton();
+      this.radioButton_un_off = new System.Windows.Forms.RadioButton();
+      this.label_un = new System.Windows.Forms.Label();
+      this.numericUpDown_udc = new System.Windows.Forms.NumericUpDown();
+      this.label_udc = new System.Windows.Forms.Label();
+      this.numericUpDown_uic = new System.Windows.Forms.NumericUpDown();
+      this.label_uic = new System.Windows.Forms.Label();
+      this.numericUpDown_fu = new System.Windows.Forms.NumericUpDown();
+      this.label_fu = new System.Windows.Forms.Label();
+      this.label_u_v = new System.Windows.Forms.Label();
+      this.numericUpDown_u = new System.Windows.Forms.NumericUpDown();
+      this.label_u = new System.Windows.Forms.Label();
+      this.panel_igs_igd = new System.Windows.Forms.Panel();
+      this.label_igd = new System.Windows.Forms.Label();
+      this.label_igs = new System.Windows.Forms.Label();
+      this.numericUpDown_igd = new System.Windows.Forms.NumericUpDown();
+      this.label_igd_a = new System.Windows.Forms.Label();
+      this.label_igs_a = new System.Windows.Forms.Label();
+      this.numericUpDown_igs = new System.Windows.Forms.NumericUpDown();
+      this.panel_sense = new System.Windows.Forms.Panel();
+      this.label_usen_v = new System.Windows.Forms.Label();
+      this.numericUpDown_usen = new System.Windows.Forms.NumericUpDown();
+      this.label_usen = new System.Windows.Forms.Label();
+      this.panel_sen = new System.Windows.Forms.Panel();
+      this.radioButton_sen_off = new System.Windows.Forms.RadioButton();
+      this.radioButton_sen_on = new System.Windows.Forms.RadioButton();
+      this.label_sense = new System.Windows.Forms.Label();
+      this.panel_is = new System.Windows.Forms.Panel();
+      this.label_is_a = new System.Windows.Forms.Label();
+      this.numericUpDown_is = new System.Windows.Forms.NumericUpDown();
+      this.label_is = new System.Windows.Forms.Label();
+      this.panel_um = new System.Windows.Forms.Panel();
+      this.label_um_v = new System.Windows.Forms.Label();
+      this.numericUpDown_um = new System.Windows.Forms.NumericUpDown();
+      this.label_um = new System.Windows.Forms.Label();
+      this.panel_shutd = new System.Windows.Forms.Panel();
+      this.label_shutd = new System.Windows.Forms.Label();
+      this.radioButton_shutd_off = new System.Windows.Forms.RadioButton();
+      this.radioButton_shutd_on = new System.Windows.Forms.RadioButton();
+      this.panel_igdver = new System.Windows.Forms.Panel();
+      this.button_igdver_minus10000 = new System.Windows.Forms.Button();
+      this.button_igdver_plus10000 = new System.Windows.Forms.Button();
+      this.button_igdver_minus1 = new System.Windows.Forms.Button();
+      this.button_igdver_plus1 = new System.Windows.Forms.Button();
+      this.button_igdver_minus1000 = new System.Windows.Forms.Button();
+      this.button_igdver_minus100 = new System.Windows.Forms.Button();
+      this.button_igdver_minus10 = new System.Windows.Forms.Button();
+      this.button_igdver_plus100 = new System.Windows.Forms.Button();
+      this.button_igdver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_igdver = new System.Windows.Forms.NumericUpDown();
+      this.button_igdver_plus10 = new System.Windows.Forms.Button();
+      this.label_igdver = new System.Windows.Forms.Label();
+      this.panel_abgleich_igs_igd = new System.Windows.Forms.Panel();
+      this.button_speichern_igs_igd = new System.Windows.Forms.Button();
+      this.panel_igsver = new System.Windows.Forms.Panel();
+      this.button_igsver_minus10 = new System.Windows.Forms.Button();
+      this.button_igsver_minus10000 = new System.Windows.Forms.Button();
+      this.button_igsver_minus1 = new System.Windows.Forms.Button();
+      this.button_igsver_minus1000 = new System.Windows.Forms.Button();
+      this.button_igsver_plus10 = new System.Windows.Forms.Button();
+      this.button_igsver_minus100 = new System.Windows.Forms.Button();
+      this.button_igsver_plus1 = new System.Windows.Forms.Button();
+      this.button_igsver_plus1000 = new System.Windows.Forms.Button();
+      this.button_igsver_plus10000 = new System.Windows.Forms.Button();
+      this.numericUpDown_igsver = new System.Windows.Forms.NumericUpDown();
+      this.button_igsver_plus100 = new System.Windows.Forms.Button();
+      this.label_igsver = new System.Windows.Forms.Label();
+      this.label_abgleich_igs_igd = new System.Windows.Forms.Label();
+      this.panel_abgleich_usen = new System.Windows.Forms.Panel();
+      this.panel_usenver = new System.Windows.Forms.Panel();
+      this.button_usenver_minus10000 = new System.Windows.Forms.Button();
+      this.button_usenver_plus10000 = new System.Windows.Forms.Button();
+      this.button_usenver_minus1 = new System.Windows.Forms.Button();
+      this.button_usenver_plus1 = new System.Windows.Forms.Button();
+      this.button_usenver_minus1000 = new System.Windows.Forms.Button();
+      this.button_usenver_minus100 = new System.Windows.Forms.Button();
+      this.button_usenver_minus10 = new System.Windows.Forms.Button();
+      this.button_usenver_plus100 = new System.Windows.Forms.Button();
+      this.button_usenver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_usenver = new System.Windows.Forms.NumericUpDown();
+      this.button_usenver_plus10 = new System.Windows.Forms.Button();
+      this.label_usenver = new System.Windows.Forms.Label();
+      this.button_speichern_usen = new System.Windows.Forms.Button();
+      this.panel_usenof = new System.Windows.Forms.Panel();
+      this.button_usenof_minus100 = new System.Windows.Forms.Button();
+      this.button_usenof_minus10 = new System.Windows.Forms.Button();
+      this.button_usenof_minus1 = new System.Windows.Forms.Button();
+      this.button_usenof_plus10 = new System.Windows.Forms.Button();
+      this.button_usenof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_usenof = new System.Windows.Forms.NumericUpDown();
+      this.button_usenof_plus1 = new System.Windows.Forms.Button();
+      this.label_usenof = new System.Windows.Forms.Label();
+      this.label_abgleich_usen = new System.Windows.Forms.Label();
+      this.panel_abgleich_ulin = new System.Windows.Forms.Panel();
+      this.panel_ulinver = new System.Windows.Forms.Panel();
+      this.button_ulinver_minus1 = new System.Windows.Forms.Button();
+      this.button_ulinver_plus1 = new System.Windows.Forms.Button();
+      this.button_ulinver_minus1000 = new System.Windows.Forms.Button();
+      this.button_ulinver_minus100 = new System.Windows.Forms.Button();
+      this.button_ulinver_minus10 = new System.Windows.Forms.Button();
+      this.button_ulinver_plus100 = new System.Windows.Forms.Button();
+      this.button_ulinver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_ulinver = new System.Windows.Forms.NumericUpDown();
+      this.button_ulinver_plus10 = new System.Windows.Forms.Button();
+      this.label_ulinver = new System.Windows.Forms.Label();
+      this.button_speichern_ulin = new System.Windows.Forms.Button();
+      this.panel_ulinof = new System.Windows.Forms.Panel();
+      this.button_ulinof_minus100 = new System.Windows.Forms.Button();
+      this.button_ulinof_minus10 = new System.Windows.Forms.Button();
+      this.button_ulinof_minus1 = new System.Windows.Forms.Button();
+      this.button_ulinof_plus10 = new System.Windows.Forms.Button();
+      this.button_ulinof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_ulinof = new System.Windows.Forms.NumericUpDown();
+      this.button_ulinof_plus1 = new System.Windows.Forms.Button();
+      this.label_ulinof = new System.Windows.Forms.Label();
+      this.label_abgleich_ulin = new System.Windows.Forms.Label();
+      this.panel_saf = new System.Windows.Forms.Panel();
+      this.checkBox_saf_idmod = new System.Windows.Forms.CheckBox();
+      this.checkBox_saf_id = new System.Windows.Forms.CheckBox();
+      this.checkBox_saf_umod = new System.Windows.Forms.CheckBox();
+      this.checkBox_saf_u = new System.Windows.Forms.CheckBox();
+      this.label_saf = new System.Windows.Forms.Label();
+      this.panel_ist = new System.Windows.Forms.Panel();
+      this.panel_di = new System.Windows.Forms.Panel();
+      this.textBox_di = new System.Windows.Forms.TextBox();
+      this.label_di = new System.Windows.Forms.Label();
+      this.panel_abgleich_uim = new System.Windows.Forms.Panel();
+      this.panel_uimver = new System.Windows.Forms.Panel();
+      this.button_uimver_minus10000 = new System.Windows.Forms.Button();
+      this.button_uimver_minus1 = new System.Windows.Forms.Button();
+      this.button_uimver_plus10000 = new System.Windows.Forms.Button();
+      this.button_uimver_plus1 = new System.Windows.Forms.Button();
+      this.button_uimver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uimver_minus100 = new System.Windows.Forms.Button();
+      this.button_uimver_minus10 = new System.Windows.Forms.Button();
+      this.button_uimver_plus100 = new System.Windows.Forms.Button();
+      this.button_uimver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uimver = new System.Windows.Forms.NumericUpDown();
+      this.button_uimver_plus10 = new System.Windows.Forms.Button();
+      this.label_uimver = new System.Windows.Forms.Label();
+      this.button_speichern_uim = new System.Windows.Forms.Button();
+      this.button_start_uim = new System.Windows.Forms.Button();
+      this.panel_uimof = new System.Windows.Forms.Panel();
+      this.button_uimof_minus100 = new System.Windows.Forms.Button();
+      this.button_uimof_minus10 = new System.Windows.Forms.Button();
+      this.button_uimof_minus1 = new System.Windows.Forms.Button();
+      this.button_uimof_plus10 = new System.Windows.Forms.Button();
+      this.button_uimof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_uimof = new System.Windows.Forms.NumericUpDown();
+      this.button_uimof_plus1 = new System.Windows.Forms.Button();
+      this.label_uimof = new System.Windows.Forms.Label();
+      this.label_abgleich_uim = new System.Windows.Forms.Label();
+      this.panel_pi = new System.Windows.Forms.Panel();
+      this.textBox_pi = new System.Windows.Forms.TextBox();
+      this.label_pi_w = new System.Windows.Forms.Label();
+      this.label_pi = new System.Windows.Forms.Label();
+      this.panel_abgleich_uik = new System.Windows.Forms.Panel();
+      this.panel_uikver = new System.Windows.Forms.Panel();
+      this.button_uikver_minus10000 = new System.Windows.Forms.Button();
+      this.button_uikver_minus1 = new System.Windows.Forms.Button();
+      this.button_uikver_plus10000 = new System.Windows.Forms.Button();
+      this.button_uikver_plus1 = new System.Windows.Forms.Button();
+      this.button_uikver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uikver_minus100 = new System.Windows.Forms.Button();
+      this.button_uikver_minus10 = new System.Windows.Forms.Button();
+      this.button_uikver_plus100 = new System.Windows.Forms.Button();
+      this.button_uikver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uikver = new System.Windows.Forms.NumericUpDown();
+      this.button_uikver_plus10 = new System.Windows.Forms.Button();
+      this.label_uikver = new System.Windows.Forms.Label();
+      this.button_speichern_uik = new System.Windows.Forms.Button();
+      this.button_start_uik = new System.Windows.Forms.Button();
+      this.panel_uikof = new System.Windows.Forms.Panel();
+      this.button_uikof_minus100 = new System.Windows.Forms.Button();
+      this.button_uikof_minus10 = new System.Windows.Forms.Button();
+      this.button_uikof_minus1 = new System.Windows.Forms.Button();
+      this.button_uikof_plus10 = new System.Windows.Forms.Button();
+      this.button_uikof_plus100 = new System.Windows.Forms.Button();
+      this.numericUpDown_uikof = new System.Windows.Forms.NumericUpDown();
+      this.button_uikof_plus1 = new System.Windows.Forms.Button();
+      this.label_uikof = new System.Windows.Forms.Label();
+      this.label_abgleich_uik = new System.Windows.Forms.Label();
+      this.panel_uik_uim = new System.Windows.Forms.Panel();
+      this.radioButton_suikm_uim = new System.Windows.Forms.RadioButton();
+      this.radioButton_suikm_uik = new System.Windows.Forms.RadioButton();
+      this.textBox_uik = new System.Windows.Forms.TextBox();
+      this.label_uik_v = new System.Windows.Forms.Label();
+      this.label_uik = new System.Windows.Forms.Label();
+      this.textBox_uim = new System.Windows.Forms.TextBox();
+      this.label_muikm_ms = new System.Windows.Forms.Label();
+      this.numericUpDown_muikm = new System.Windows.Forms.NumericUpDown();
+      this.label_muikm = new System.Windows.Forms.Label();
+      this.label_uim_v = new System.Windows.Forms.Label();
+      this.label_uim = new System.Windows.Forms.Label();
+      this.panel_abgleich_ii = new System.Windows.Forms.Panel();
+      this.panel_iiver = new System.Windows.Forms.Panel();
+      this.button_iiver_minus1000 = new System.Windows.Forms.Button();
+      this.button_iiver_minus100 = new System.Windows.Forms.Button();
+      this.button_iiver_minus10 = new System.Windows.Forms.Button();
+      this.button_iiver_minus1 = new System.Windows.Forms.Button();
+      this.label_iiver = new System.Windows.Forms.Label();
+      this.numericUpDown_iiver = new System.Windows.Forms.NumericUpDown();
+      this.button_iiver_plus1 = new System.Windows.Forms.Button();
+      this.button_iiver_plus10 = new System.Windows.Forms.Button();
+      this.button_iiver_plus100 = new System.Windows.Forms.Button();
+      this.button_iiver_plus1000 = new System.Windows.Forms.Button();
+      this.button_iiver_plus10000 = new System.Windows.Forms.Button();
+      this.button_iiver_minus10000 = new System.Windows.Forms.Button();
+      this.panel_iiof = new System.Windows.Forms.Panel();
+      this.button_iiof_minus100 = new System.Windows.Forms.Button();
+      this.button_iiof_minus10 = new System.Windows.Forms.Button();
+      this.button_iiof_minus1 = new System.Windows.Forms.Button();
+      this.label_iiof = new System.Windows.Forms.Label();
+      this.numericUpDown_iiof = new System.Windows.Forms.NumericUpDown();
+      this.button_iiof_plus1 = new System.Windows.Forms.Button();
+      this.button_iiof_plus10 = new System.Windows.Forms.Button();
+      this.button_iiof_plus100 = new System.Windows.Forms.Button();
+      this.button_start_ii = new System.Windows.Forms.Button();
+      this.button_speichern_ii = new System.Windows.Forms.Button();
+      this.label_abgleich_ii = new System.Windows.Forms.Label();
+      this.panel_ii = new System.Windows.Forms.Panel();
+      this.textBox_ii = new System.Windows.Forms.TextBox();
+      this.label_mii_ms = new System.Windows.Forms.Label();
+      this.numericUpDown_mii = new System.Windows.Forms.NumericUpDown();
+      this.label_mii = new System.Windows.Forms.Label();
+      this.numericUpDown_fii = new System.Windows.Forms.NumericUpDown();
+      this.label_fii = new System.Windows.Forms.Label();
+      this.label_ii_a = new System.Windows.Forms.Label();
+      this.label_ii = new System.Windows.Forms.Label();
+      this.panel_ui = new System.Windows.Forms.Panel();
+      this.textBox_ui = new System.Windows.Forms.TextBox();
+      this.label_mui_ms = new System.Windows.Forms.Label();
+      this.numericUpDown_mui = new System.Windows.Forms.NumericUpDown();
+      this.label_mui = new System.Windows.Forms.Label();
+      this.numericUpDown_fui = new System.Windows.Forms.NumericUpDown();
+      this.label_fui = new System.Windows.Forms.Label();
+      this.label_ui_v = new System.Windows.Forms.Label();
+      this.label_ui = new System.Windows.Forms.Label();
+      this.panel_abgleich_ui = new System.Windows.Forms.Panel();
+      this.panel_uiver = new System.Windows.Forms.Panel();
+      this.button_uiver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uiver_minus100 = new System.Windows.Forms.Button();
+      this.button_uiver_minus10 = new System.Windows.Forms.Button();
+      this.button_uiver_minus1 = new System.Windows.Forms.Button();
+      this.label_uiver = new System.Windows.Forms.Label();
+      this.numericUpDown_uiver = new System.Windows.Forms.NumericUpDown();
+      this.button_uiver_plus1 = new System.Windows.Forms.Button();
+      this.button_uiver_plus10 = new System.Windows.Forms.Button();
+      this.button_uiver_plus100 = new System.Windows.Forms.Button();
+      this.button_uiver_plus1000 = new System.Windows.Forms.Button();
+      this.button_uiver_plus10000 = new System.Windows.Forms.Button();
+      this.button_uiver_minus10000 = new System.Windows.Forms.Button();
+      this.panel_uiof = new System.Windows.Forms.Panel();
+      this.button_uiof_minus100 = new System.Windows.Forms.Button();
+      this.button_uiof_minus10 = new System.Windows.Forms.Button();
+      this.button_uiof_minus1 = new System.Windows.Forms.Button();
+      this.label_uiof = new System.Windows.Forms.Label();
+      this.numericUpDown_uiof = new System.Windows.Forms.NumericUpDown();
+      this.button_uiof_plus1 = new System.Windows.Forms.Button();
+      this.button_uiof_plus10 = new System.Windows.Forms.Button();
+      this.button_uiof_plus100 = new System.Windows.Forms.Button();
+      this.button_start_ui = new System.Windows.Forms.Button();
+      this.button_speichern_ui = new System.Windows.Forms.Button();
+      this.label_abgleich_ui = new System.Windows.Forms.Label();
+      this.label_ist = new System.Windows.Forms.Label();
+      this.panel_abgleichdaten = new System.Windows.Forms.Panel();
+      this.label_abgz = new System.Windows.Forms.Label();
+      this.label_abgd = new System.Windows.Forms.Label();
+      this.label_abgleichzaehler = new System.Windows.Forms.Label();
+      this.button_alle_speichern = new System.Windows.Forms.Button();
+      this.label_abgleichdatum = new System.Windows.Forms.Label();
+      this.button_eichdaten = new System.Windows.Forms.Button();
+      this.button_abgz_setzen = new System.Windows.Forms.Button();
+      this.label_intern = new System.Windows.Forms.Label();
+      this.panel_intern = new System.Windows.Forms.Panel();
+      this.label_analog = new System.Windows.Forms.Label();
+      this.panel_analog = new System.Windows.Forms.Panel();
+      this.panel_abgleich_iiaf = new System.Windows.Forms.Panel();
+      this.panel_iiafver = new System.Windows.Forms.Panel();
+      this.button_iiafver_minus1 = new System.Windows.Forms.Button();
+      this.button_iiafver_plus1 = new System.Windows.Forms.Button();
+      this.button_iiafver_minus1000 = new System.Windows.Forms.Button();
+      this.button_iiafver_minus100 = new System.Windows.Forms.Button();
+      this.button_iiafver_minus10 = new System.Windows.Forms.Button();
+      this.button_iiafver_plus100 = new System.Windows.Forms.Button();
+      this.button_iiafver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_iiafver = new System.Windows.Forms.NumericUpDown();
+      this.button_iiafver_plus10 = new System.Windows.Forms.Button();
+      this.label_iiafver = new System.Windows.Forms.Label();
+      this.button_speichern_iiaf = new System.Windows.Forms.Button();
+      this.button_start_iiaf = new System.Windows.Forms.Button();
+      this.panel_iiafof = new System.Windows.Forms.Panel();
+      this.button_iiafof_minus1 = new System.Windows.Forms.Button();
+      this.button_iiafof_plus1 = new System.Windows.Forms.Button();
+      this.button_iiafof_minus1000 = new System.Windows.Forms.Button();
+      this.button_iiafof_minus100 = new System.Windows.Forms.Button();
+      this.button_iiafof_minus10 = new System.Windows.Forms.Button();
+      this.button_iiafof_plus100 = new System.Windows.Forms.Button();
+      this.button_iiafof_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_iiafof = new System.Windows.Forms.NumericUpDown();
+      this.button_iiafof_plus10 = new System.Windows.Forms.Button();
+      this.label_iiafof = new System.Windows.Forms.Label();
+      this.label_abgleich_iiaf = new System.Windows.Forms.Label();
+      this.panel_abgleich_uiaf = new System.Windows.Forms.Panel();
+      this.panel_uiafver = new System.Windows.Forms.Panel();
+      this.button_uiafver_minus1 = new System.Windows.Forms.Button();
+      this.button_uiafver_plus1 = new System.Windows.Forms.Button();
+      this.button_uiafver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uiafver_minus100 = new System.Windows.Forms.Button();
+      this.button_uiafver_minus10 = new System.Windows.Forms.Button();
+      this.button_uiafver_plus100 = new System.Windows.Forms.Button();
+      this.button_uiafver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uiafver = new System.Windows.Forms.NumericUpDown();
+      this.button_uiafver_plus10 = new System.Windows.Forms.Button();
+      this.label_uiafver = new System.Windows.Forms.Label();
+      this.button_speichern_uiaf = new System.Windows.Forms.Button();
+      this.button_start_uiaf = new System.Windows.Forms.Button();
+      this.panel_uiafof = new System.Windows.Forms.Panel();
+      this.button_uiafof_minus1 = new System.Windows.Forms.Button();
+      this.button_uiafof_plus1 = new System.Windows.Forms.Button();
+      this.button_uiafof_minus1000 = new System.Windows.Forms.Button();
+      this.button_uiafof_minus100 = new System.Windows.Forms.Button();
+      this.button_uiafof_minus10 = new System.Windows.Forms.Button();
+      this.button_uiafof_plus100 = new System.Windows.Forms.Button();
+      this.button_uiafof_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uiafof = new System.Windows.Forms.NumericUpDown();
+      this.button_uiafof_plus10 = new System.Windows.Forms.Button();
+      this.label_uiafof = new System.Windows.Forms.Label();
+      this.label_abgleich_uiaf = new System.Windows.Forms.Label();
+      this.panel_abgleich_idaf = new System.Windows.Forms.Panel();
+      this.panel_idafver = new System.Windows.Forms.Panel();
+      this.button_idafver_minus1 = new System.Windows.Forms.Button();
+      this.button_idafver_plus1 = new System.Windows.Forms.Button();
+      this.button_idafver_minus1000 = new System.Windows.Forms.Button();
+      this.button_idafver_minus100 = new System.Windows.Forms.Button();
+      this.button_idafver_minus10 = new System.Windows.Forms.Button();
+      this.button_idafver_plus100 = new System.Windows.Forms.Button();
+      this.button_idafver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_idafver = new System.Windows.Forms.NumericUpDown();
+      this.button_idafver_plus10 = new System.Windows.Forms.Button();
+      this.label_idafver = new System.Windows.Forms.Label();
+      this.button_speichern_idaf = new System.Windows.Forms.Button();
+      this.button_start_idaf = new System.Windows.Forms.Button();
+      this.panel_idafof = new System.Windows.Forms.Panel();
+      this.button_idafof_minus1 = new System.Windows.Forms.Button();
+      this.button_idafof_plus1 = new System.Windows.Forms.Button();
+      this.button_idafof_minus1000 = new System.Windows.Forms.Button();
+      this.button_idafof_minus100 = new System.Windows.Forms.Button();
+      this.button_idafof_minus10 = new System.Windows.Forms.Button();
+      this.button_idafof_plus100 = new System.Windows.Forms.Button();
+      this.button_idafof_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_idafof = new System.Windows.Forms.NumericUpDown();
+      this.button_idafof_plus10 = new System.Windows.Forms.Button();
+      this.label_idafof = new System.Windows.Forms.Label();
+      this.label_abgleich_idaf = new System.Windows.Forms.Label();
+      this.panel_abgleich_uaf = new System.Windows.Forms.Panel();
+      this.panel_uafver = new System.Windows.Forms.Panel();
+      this.button_uafver_minus1 = new System.Windows.Forms.Button();
+      this.button_uafver_plus1 = new System.Windows.Forms.Button();
+      this.button_uafver_minus1000 = new System.Windows.Forms.Button();
+      this.button_uafver_minus100 = new System.Windows.Forms.Button();
+      this.button_uafver_minus10 = new System.Windows.Forms.Button();
+      this.button_uafver_plus100 = new System.Windows.Forms.Button();
+      this.button_uafver_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uafver = new System.Windows.Forms.NumericUpDown();
+      this.button_uafver_plus10 = new System.Windows.Forms.Button();
+      this.label_uafver = new System.Windows.Forms.Label();
+      this.button_speichern_uaf = new System.Windows.Forms.Button();
+      this.button_start_uaf = new System.Windows.Forms.Button();
+      this.panel_uafof = new System.Windows.Forms.Panel();
+      this.button_uafof_minus1 = new System.Windows.Forms.Button();
+      this.button_uafof_plus1 = new System.Windows.Forms.Button();
+      this.button_uafof_minus1000 = new System.Windows.Forms.Button();
+      this.button_uafof_minus100 = new System.Windows.Forms.Button();
+      this.button_uafof_minus10 = new System.Windows.Forms.Button();
+      this.button_uafof_plus100 = new System.Windows.Forms.Button();
+      this.button_uafof_plus1000 = new System.Windows.Forms.Button();
+      this.numericUpDown_uafof = new System.Windows.Forms.NumericUpDown();
+      this.button_uafof_plus10 = new System.Windows.Forms.Button();
+      this.label_uafof = new System.Windows.Forms.Label();
+      this.label_abgleich_uaf = new System.Windows.Forms.Label();
+      this.panel_steps = new System.Windows.Forms.Panel();
+      this.panel_mvis = new System.Windows.Forms.Panel();
+      this.radioButton_mvis_10ua_10ma = new System.Windows.Forms.RadioButton();
+      this.radioButton_mvis_100ua = new System.Windows.Forms.RadioButton();
+      this.radioButton_mvis_1ma = new System.Windows.Forms.RadioButton();
+      this.panel_mvid = new System.Windows.Forms.Panel();
+      this.radioButton_mvid_10ua_10ma = new System.Windows.Forms.RadioButton();
+      this.radioButton_mvid_100ua = new System.Windows.Forms.RadioButton();
+      this.radioButton_mvid_1ma = new System.Windows.Forms.RadioButton();
+      this.panel_mvu = new System.Windows.Forms.Panel();
+      this.radioButton_mvu_100uv = new System.Windows.Forms.RadioButton();
+      this.radioButton_mvu_1mv = new System.Windows.Forms.RadioButton();
+      this.label_mvis = new System.Windows.Forms.Label();
+      this.label_mvid = new System.Windows.Forms.Label();
+      this.label_mvu = new System.Windows.Forms.Label();
+      this.timer1 = new System.Windows.Forms.Timer(this.components);
+      this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+      this.numericUpDown_abgz_setzen = new System.Windows.Forms.NumericUpDown();
+      this.panel_abgz_setzen = new System.Windows.Forms.Panel();
+      this.label_abgz_setzen = new System.Windows.Forms.Label();
+      this.panel1 = new System.Windows.Forms.Panel();
+      this.panel_temp_a.SuspendLayout();
+      this.panel_temp.SuspendLayout();
+      this.panel_meld_a.SuspendLayout();
+      this.panel_meld.SuspendLayout();
+      this.panel_soll.SuspendLayout();
+      this.panel_erl.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_erl)).BeginInit();
+      this.panel_abgleich_id.SuspendLayout();
+      this.panel_idver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_idver)).BeginInit();
+      this.panel_idof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_idof)).BeginInit();
+      this.panel_p.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_p)).BeginInit();
+      this.panel_abgleich_u.SuspendLayout();
+      this.panel_uver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uver)).BeginInit();
+      this.panel_uof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uof)).BeginInit();
+      this.panel_ulin.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ulin)).BeginInit();
+      this.panel_abgleich_is.SuspendLayout();
+      this.panel_isver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_isver)).BeginInit();
+      this.panel_isof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_isof)).BeginInit();
+      this.panel_erc.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_erc)).BeginInit();
+      this.panel_do.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_do)).BeginInit();
+      this.panel_abgleich_um.SuspendLayout();
+      this.panel_umver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_umver)).BeginInit();
+      this.panel_umof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_umof)).BeginInit();
+      this.panel_id.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_iddc)).BeginInit();
+      this.panel_idn.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_idic)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_id)).BeginInit();
+      this.panel_u.SuspendLayout();
+      this.panel_un.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_udc)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uic)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_fu)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_u)).BeginInit();
+      this.panel_igs_igd.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_igd)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_igs)).BeginInit();
+      this.panel_sense.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_usen)).BeginInit();
+      this.panel_sen.SuspendLayout();
+      this.panel_is.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_is)).BeginInit();
+      this.panel_um.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_um)).BeginInit();
+      this.panel_shutd.SuspendLayout();
+      this.panel_igdver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_igdver)).BeginInit();
+      this.panel_abgleich_igs_igd.SuspendLayout();
+      this.panel_igsver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_igsver)).BeginInit();
+      this.panel_abgleich_usen.SuspendLayout();
+      this.panel_usenver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_usenver)).BeginInit();
+      this.panel_usenof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_usenof)).BeginInit();
+      this.panel_abgleich_ulin.SuspendLayout();
+      this.panel_ulinver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ulinver)).BeginInit();
+      this.panel_ulinof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ulinof)).BeginInit();
+      this.panel_saf.SuspendLayout();
+      this.panel_ist.SuspendLayout();
+      this.panel_di.SuspendLayout();
+      this.panel_abgleich_uim.SuspendLayout();
+      this.panel_uimver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uimver)).BeginInit();
+      this.panel_uimof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uimof)).BeginInit();
+      this.panel_pi.SuspendLayout();
+      this.panel_abgleich_uik.SuspendLayout();
+      this.panel_uikver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uikver)).BeginInit();
+      this.panel_uikof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uikof)).BeginInit();
+      this.panel_uik_uim.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_muikm)).BeginInit();
+      this.panel_abgleich_ii.SuspendLayout();
+      this.panel_iiver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_iiver)).BeginInit();
+      this.panel_iiof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_iiof)).BeginInit();
+      this.panel_ii.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_mii)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_fii)).BeginInit();
+      this.panel_ui.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_mui)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_fui)).BeginInit();
+      this.panel_abgleich_ui.SuspendLayout();
+      this.panel_uiver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uiver)).BeginInit();
+      this.panel_uiof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uiof)).BeginInit();
+      this.panel_abgleichdaten.SuspendLayout();
+      this.panel_intern.SuspendLayout();
+      this.panel_analog.SuspendLayout();
+      this.panel_abgleich_iiaf.SuspendLayout();
+      this.panel_iiafver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_iiafver)).BeginInit();
+      this.panel_iiafof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_iiafof)).BeginInit();
+      this.panel_abgleich_uiaf.SuspendLayout();
+      this.panel_uiafver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uiafver)).BeginInit();
+      this.panel_uiafof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uiafof)).BeginInit();
+      this.panel_abgleich_idaf.SuspendLayout();
+      this.panel_idafver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_idafver)).BeginInit();
+      this.panel_idafof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_idafof)).BeginInit();
+      this.panel_abgleich_uaf.SuspendLayout();
+      this.panel_uafver.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uafver)).BeginInit();
+      this.panel_uafof.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_uafof)).BeginInit();
+      this.panel_steps.SuspendLayout();
+      this.panel_mvis.SuspendLayout();
+      this.panel_mvid.SuspendLayout();
+      this.panel_mvu.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_abgz_setzen)).BeginInit();
+      this.panel_abgz_setzen.SuspendLayout();
+      this.panel1.SuspendLayout();
+      this.SuspendLayout();
+
+      this.button_beenden.BackColor =  Color.FromArgb(255, 245, 170);
+      this.button_beenden.FlatAppearance.BorderColor =  Color.DimGray;
+      this.button_beenden.FlatAppearance.BorderSize =  2;
+      this.button_beenden.FlatAppearance.MouseDownBackColor =  Color.FromArgb(170, 215, 255);
+      this.button_beenden.FlatAppearance.MouseOverBackColor =  Color.FromArgb(200, 230, 255);
+      this.button_beenden.FlatStyle =  FlatStyle.Flat;
+      this.button_beenden.Location =  new Point(30, 930);
+      this.button_beenden.Name =  "button_beenden";
+      this.button_beenden.Size =  new Size(100, 35);
+      this.button_beenden.TabIndex =  1;
+      this.button_beenden.Text =  "Beenden";
+      this.button_beenden.UseVisualStyleBackColor =  false;
+      this.button_beenden.Click += this.Button_Beenden_Click;
+
+      this.panel_temp_a.BackColor =  Color.Gainsboro;
+      this.panel_temp_a.Controls.Add(this.panel_temp);
+      this.panel_temp_a.Location =  new Point(815, 35);
+      this.panel_temp_a.Name =  "panel_temp_a";
+      this.panel_temp_a.Size =  new Size(150, 75);
+      this.panel_temp_a.TabIndex =  35;
+
+      this.panel_temp.BackColor =  Color.LemonChiffon;
+      this.panel_temp.Controls.Add(this.textBox_temp2);
+      this.panel_temp.Controls.Add(this.label_temp1);
+      this.panel_temp.Controls.Add(this.label_temp2);
+      this.panel_temp.Controls.Add(this.textBox_temp1);
+      this.panel_temp.Location =  new Point(5, 5);
+      this.panel_temp.Name =  "panel_temp";
+      this.panel_temp.Size =  new Size(140, 65);
+      this.panel_temp.TabIndex =  36;
+
+      this.textBox_temp2.BackColor =  Color.White;
+      this.textBox_temp2.Cursor =  Cursors.Default;
+      this.textBox_temp2.ForeColor =  Color.Black;
+      this.textBox_temp2.Location =  new Point(80, 30);
+      this.textBox_temp2.Name =  "textBox_temp2";
+      this.textBox_temp2.ReadOnly =  true;
+      this.textBox_temp2.ShortcutsEnabled =  false;
+      this.textBox_temp2.Size =  new Size(40, 23);
+      this.textBox_temp2.TabIndex =  40;
+      this.textBox_temp2.TabStop =  false;
+      this.textBox_temp2.TextAlign =  HorizontalAlignment.Right;
+      this.textBox_temp2.Visible =  false;
+
+      this.label_temp1.AutoSize =  true;
+      this.label_temp1.Font =  new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+      this.label_temp1.Location =  new Point(5, 5);
+      this.label_temp1.Name =  "label_temp1";
+      this.label_temp1.Size =  new Size(53, 16);
+      this.label_temp1.TabIndex =  37;
+      this.label_temp1.Text =  "Temp 1";
+
+      this.label_temp2.AutoSize =  true;
+      this.label_temp2.Font =  new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+      this.label_temp2.Location =  new Point(75, 5);
+      this.label_temp2.Name =  "label_temp2";
+      this.label_temp2.Size =  new Size(53, 16);
+      this.label_temp2.TabIndex =  39;
+      this.label_temp2.Text =  "Temp 2";
+      this.label_temp2.Visible =  false;
+
+      this.textBox_temp1.BackColor =  Color.White;
+      this.textBox_temp1.Cursor =  Cursors.Default;
+      this.textBox_temp1.ForeColor =  Color.Black;
+      this.textBox_temp1.Location =  new Point(10, 30);
+      this.textBox_temp1.Name =  "textBox_temp1";
+      this.textBox_temp1.ReadOnly =  true;
+      this.textBox_temp1.ShortcutsEnabled =  false;
+      this.textBox_temp1.Size =  new Size(40, 23);
+      this.textBox_temp1.TabIndex =  38;
+      this.textBox_temp1.TabStop =  false;
+      this.textBox_temp1.TextAlign =  HorizontalAlignment.Right;
+
+      this.label_temp.AutoSize =  true;
+      this.label_temp.BackColor =  Color.Gainsboro;
+      this.label_temp.Font =  new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+      this.label_temp.Location =  new Point(815, 15);
+      this.label_temp.Name =  "label_temp";
+      this.label_temp.Size =  new Size(126, 19);
+      this.label_temp.TabIndex =  34;
+      this.label_temp.Text =  "Temperaturen";
+
+      this.panel_meld_a.BackColor =  Color.Gainsboro;
+      this.panel_meld_a.Controls.Add(this.panel_meld);
+      this.panel_meld_a.Location =  new Point(385, 35);
+      this.panel_meld_a.Name =  "panel_meld_a";
+      this.panel_meld_a.Size =  new Size(400, 75);
+      this.panel_meld_a.TabIndex =  10;
+
+      this.panel_meld.BackColor =  Color.LemonChiffon;
+      this.panel_meld.Controls.Add(this.led_sense);
+      this.panel_meld.Controls.Add(this.label_led_sense);
+      this.panel_meld.Controls.Add(this.led_vo);
+      this.panel_meld.Controls.Add(this.label_led_vo);
+      this.panel_meld.Controls.Add(this.led_netz);
+      this.panel_meld.Controls.Add(this.led_t);
+      this.panel_meld.Controls.Add(this.led_ps);
+      this.panel_meld.Controls.Add(this.led_p);
+      this.panel_meld.Controls.Add(this.led_stv);
+      this.panel_meld.Controls.Add(this.led_is);
+      this.panel_meld.Controls.Add(this.led_id);
+      this.panel_meld.Controls.Add(this.label_led_t);
+      this.panel_meld.Controls.Add(this.label_led_ps);
+      this.panel_meld.Controls.Add(this.label_led_netz);
+      this.panel_meld.Controls.Add(this.label_led_p);
+      this.panel_meld.Controls.Add(this.label_led_is);
+      this.panel_meld.Controls.Add(this.label_led_id);
+      this.panel_meld.Controls.Add(this.label_led_stv);
+      this.panel_meld.Controls.Add(this.label_led_um);
+      this.panel_meld.Controls.Add(this.led_um);
+      this.panel_meld.Controls.Add(this.label_led_u);
+      this.panel_meld.Controls.Add(this.led_u);
+      this.panel_meld.Location =  new Point(5, 5);
+      this.panel_meld.Name =  "panel_meld";
+      this.panel_meld.Size =  new Size(390, 65);
+      this.panel_meld.TabIndex =  11;
+
+      this.led_sense.BackColor =  Color.Silver;
+      this.led_sense.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_sense.Location =  new Point(185, 15);
+      this.led_sense.Name =  "led_sense";
+      this.led_sense.Size =  new Size(15, 15);
+      this.led_sense.TabIndex =  22;
+
+      this.label_led_sense.AutoSize =  true;
+      this.label_led_sense.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_sense.Location =  new Point(179, 35);
+      this.label_led_sense.Name =  "label_led_sense";
+      this.label_led_sense.Size =  new Size(27, 13);
+      this.label_led_sense.TabIndex =  23;
+      this.label_led_sense.Text =  ">Se";
+
+      this.led_vo.BackColor =  Color.Silver;
+      this.led_vo.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_vo.Location =  new Point(290, 15);
+      this.led_vo.Name =  "led_vo";
+      this.led_vo.Size =  new Size(15, 15);
+      this.led_vo.TabIndex =  28;
+      this.led_vo.Visible =  false;
+
+      this.label_led_vo.AutoSize =  true;
+      this.label_led_vo.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_vo.Location =  new Point(284, 35);
+      this.label_led_vo.Name =  "label_led_vo";
+      this.label_led_vo.Size =  new Size(27, 13);
+      this.label_led_vo.TabIndex =  29;
+      this.label_led_vo.Text =  ">Vo";
+      this.label_led_vo.Visible =  false;
+
+      this.led_netz.BackColor =  Color.Silver;
+      this.led_netz.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_netz.Location =  new Point(360, 15);
+      this.led_netz.Name =  "led_netz";
+      this.led_netz.Size =  new Size(15, 15);
+      this.led_netz.TabIndex =  32;
+      this.led_netz.Visible =  false;
+
+      this.led_t.BackColor =  Color.Silver;
+      this.led_t.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_t.Location =  new Point(255, 15);
+      this.led_t.Name =  "led_t";
+      this.led_t.Size =  new Size(15, 15);
+      this.led_t.TabIndex =  26;
+
+      this.led_ps.BackColor =  Color.Silver;
+      this.led_ps.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_ps.Location =  new Point(220, 15);
+      this.led_ps.Name =  "led_ps";
+      this.led_ps.Size =  new Size(15, 15);
+      this.led_ps.TabIndex =  24;
+
+      this.led_p.BackColor =  Color.Silver;
+      this.led_p.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_p.Location =  new Point(80, 15);
+      this.led_p.Name =  "led_p";
+      this.led_p.Size =  new Size(15, 15);
+      this.led_p.TabIndex =  16;
+
+      this.led_stv.BackColor =  Color.Silver;
+      this.led_stv.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_stv.Location =  new Point(325, 15);
+      this.led_stv.Name =  "led_stv";
+      this.led_stv.Size =  new Size(15, 15);
+      this.led_stv.TabIndex =  30;
+      this.led_stv.Visible =  false;
+
+      this.led_is.BackColor =  Color.Silver;
+      this.led_is.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_is.Location =  new Point(150, 15);
+      this.led_is.Name =  "led_is";
+      this.led_is.Size =  new Size(15, 15);
+      this.led_is.TabIndex =  20;
+
+      this.led_id.BackColor =  Color.Silver;
+      this.led_id.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_id.Location =  new Point(45, 15);
+      this.led_id.Name =  "led_id";
+      this.led_id.Size =  new Size(15, 15);
+      this.led_id.TabIndex =  14;
+
+      this.label_led_t.AutoSize =  true;
+      this.label_led_t.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_t.Location =  new Point(252, 35);
+      this.label_led_t.Name =  "label_led_t";
+      this.label_led_t.Size =  new Size(21, 13);
+      this.label_led_t.TabIndex =  27;
+      this.label_led_t.Text =  ">T";
+
+      this.label_led_ps.AutoSize =  true;
+      this.label_led_ps.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_ps.Location =  new Point(217, 35);
+      this.label_led_ps.Name =  "label_led_ps";
+      this.label_led_ps.Size =  new Size(21, 13);
+      this.label_led_ps.TabIndex =  25;
+      this.label_led_ps.Text =  ">P";
+
+      this.label_led_netz.AutoSize =  true;
+      this.label_led_netz.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_netz.Location =  new Point(353, 35);
+      this.label_led_netz.Name =  "label_led_netz";
+      this.label_led_netz.Size =  new Size(29, 13);
+      this.label_led_netz.TabIndex =  33;
+      this.label_led_netz.Text =  "Netz";
+      this.label_led_netz.Visible =  false;
+
+      this.label_led_p.AutoSize =  true;
+      this.label_led_p.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_p.Location =  new Point(81, 35);
+      this.label_led_p.Name =  "label_led_p";
+      this.label_led_p.Size =  new Size(13, 13);
+      this.label_led_p.TabIndex =  17;
+      this.label_led_p.Text =  "P";
+
+      this.label_led_is.AutoSize =  true;
+      this.label_led_is.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_is.Location =  new Point(149, 35);
+      this.label_led_is.Name =  "label_led_is";
+      this.label_led_is.Size =  new Size(16, 13);
+      this.label_led_is.TabIndex =  21;
+      this.label_led_is.Text =  "Is";
+
+      this.label_led_id.AutoSize =  true;
+      this.label_led_id.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_id.Location =  new Point(44, 35);
+      this.label_led_id.Name =  "label_led_id";
+      this.label_led_id.Size =  new Size(17, 13);
+      this.label_led_id.TabIndex =  15;
+      this.label_led_id.Text =  "Id";
+
+      this.label_led_stv.AutoSize =  true;
+      this.label_led_stv.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_stv.Location =  new Point(320, 35);
+      this.label_led_stv.Name =  "label_led_stv";
+      this.label_led_stv.Size =  new Size(25, 13);
+      this.label_led_stv.TabIndex =  31;
+      this.label_led_stv.Text =  "STV";
+      this.label_led_stv.Visible =  false;
+
+      this.label_led_um.AutoSize =  true;
+      this.label_led_um.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_um.Location =  new Point(112, 35);
+      this.label_led_um.Name =  "label_led_um";
+      this.label_led_um.Size =  new Size(22, 13);
+      this.label_led_um.TabIndex =  19;
+      this.label_led_um.Text =  "Um";
+
+      this.led_um.BackColor =  Color.Silver;
+      this.led_um.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_um.Location =  new Point(115, 15);
+      this.led_um.Name =  "led_um";
+      this.led_um.Size =  new Size(15, 15);
+      this.led_um.TabIndex =  18;
+
+      this.label_led_u.AutoSize =  true;
+      this.label_led_u.Font =  new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+      this.label_led_u.Location =  new Point(11, 35);
+      this.label_led_u.Name =  "label_led_u";
+      this.label_led_u.Size =  new Size(14, 13);
+      this.label_led_u.TabIndex =  13;
+      this.label_led_u.Text =  "U";
+
+      this.led_u.BackColor =  Color.Silver;
+      this.led_u.BorderStyle =  BorderStyle.Fixed3D;
+      this.led_u.Location =  new Point(10, 15);
+      this.led_u.Name =  "led_u";
+      this.led_u.Size =  new Size(15, 15);
+      this.led_u.TabIndex =  12;
+
+      this.label_meld.AutoSize =  true;
+      this.label_meld.BackColor =  Color.Gainsboro;
+      this.label_meld.Font =  new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+      this.label_meld.Location =  new Point(385, 15);
+      this.label_meld.Name =  "label_meld";
+      this.label_meld.Size =  new Size(98, 19);
+      this.label_meld.TabIndex =  9;
+      this.label_meld.Text =  "Meldungen";
+
+      this.label_soll.AutoSize =  true;
+      this.label_soll.BackColor =  Color.Gainsboro;
+      this.label_soll.Font =  new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+      this.label_soll.Location =  new Point(610, 150);
+      this.label_soll.Name =  "label_soll";
+      this.label_soll.Size =  new Size(87, 19);
+      this.label_soll.TabIndex =  200;
+      this.label_soll.Text =  "Sollwerte";
+
+      this.panel_soll.BackColor =  Color.Gainsboro;
+      this.panel_soll.Controls.Add(this.panel_erl);
+      this.panel_soll.Controls.Add(this.panel_abgleich_id);
+      this.panel_soll.Controls.Add(this.panel_p);
+      this.panel_soll.Controls.Add(this.panel_abgleich_u);
+      this.panel_soll.Controls.Add(this.panel_ulin);
+      this.panel_soll.Controls.Add(this.panel_abgleich_is);
+      this.panel_soll.Controls.Add(this.panel_erc);
+      this.panel_soll.Controls.Add(this.panel_do);
+      this.panel_soll.Controls.Add(this.panel_abgleich_um);
+      InitializeComponentPart2();
+      InitializeComponentPart3();
+      InitializeComponentPart4();
+      InitializeComponentPart5();
+      InitializeComponentPart6();
+      InitializeComponentPart7();
+      InitializeComponentPart8();
     }
+  }
 }

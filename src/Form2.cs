@@ -1,735 +1,889 @@
-using System.IO.Ports;
-using System.Threading;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
+using System.IO.Ports;
+
+
 
 namespace JJ_Calibration_Power_Devices_V10x
 {
     public partial class Form2 : Form
     {
-        /// <summary>
-        /// Both strings start as empty rather than null, so string methods and concatenation on
-        /// them work before anything has been assigned.
-        /// </summary>
-        private string s_empfangen = "", s_senden = "";
-        /// <summary>
-        /// Both counters start at zero. As int fields they wrap silently on overflow unless the
-        /// build checks arithmetic.
-        /// </summary>
-        private int zaehler_timer1 = 0, fehler_kommunikation = 0;
-        /// <summary>
-        /// Every flag starts false, so nothing is flagged until code sets a flag explicitly.
-        /// speichern_fertig sits in this list but follows a different naming pattern from the
-        /// *_abfragen flags, so treat it separately when reading or resetting the group.
-        /// </summary>
-        private bool u_abfragen = false
-            , id_abfragen = false
-            , p_abfragen = false
-            , is_abfragen = false
-            , um_abfragen = false
-            , usen_abfragen = false
-            , ulin_abfragen = false
-            , igd_abfragen = false
-            , igs_abfragen = false
-            , do_abfragen = false
-            , fu_abfragen = false
-            , uic_abfragen = false
-            , udc_abfragen = false
-            , idic_abfragen = false
-            , iddc_abfragen = false
-            , erc_abfragen = false
-            , erl_abfragen = false
-            , mui_abfragen = false
-            , mii_abfragen = false
-            , muikm_abfragen = false
-            , fui_abfragen = false
-            , fii_abfragen = false
-            , uof_abfragen = false
-            , uver_abfragen = false
-            , idof_abfragen = false
-            , idver_abfragen = false
-            , umof_abfragen = false
-            , umver_abfragen = false
-            , isof_abfragen = false
-            , isver_abfragen = false
-            , speichern_fertig = false
-            , usenof_abfragen = false
-            , usenver_abfragen = false
-            , ulinof_abfragen = false
-            , ulinver_abfragen = false
-            , igsver_abfragen = false
-            , igdver_abfragen = false
-            , uiof_abfragen = false
-            , uiver_abfragen = false
-            , iiof_abfragen = false
-            , iiver_abfragen = false
-            , uikof_abfragen = false
-            , uikver_abfragen = false
-            , uimof_abfragen = false
-            , uimver_abfragen = false
-            , uafof_abfragen = false
-            , uafver_abfragen = false
-            , idafof_abfragen = false
-            , idafver_abfragen = false
-            , uiafof_abfragen = false
-            , uiafver_abfragen = false
-            , iiafof_abfragen = false
-            , iiafver_abfragen = false;
+        private System.ComponentModel.IContainer components = null;
+
+        public Form2()
+        {
+            InitializeComponent();
+        }
+
 
         /// <summary>
-        /// This starts at zero. Decimal division by zero throws DivideByZeroException rather than
-        /// giving infinity, so any division by this value must come after it has been set to a
-        /// non-zero value.
+        /// Builds the form for the connected device. It sets the English texts, resets the queue
+        /// and flags, applies the device limits, shows the panels for the device type, and opens
+        /// the port last.
         /// </summary>
-        decimal teiler_zeit = 0;
+        private void Form2_Load(object sender, EventArgs e)
+        {
+            if (GlobalRef.english)
+            {
+                this.Text = "Calibration software Power Devices - Sample Instruments Ltd";
+                label_abgleichdatum.Text = "Last Adjustment date:";
+                label_abgleichzaehler.Text = "Adjustment counter:";
+                label_abgz_setzen.Text = "Change Adjustment counter";
 
-        private Button button_beenden;
-        private Panel panel_temp_a;
-        private Panel panel_temp;
-        private TextBox textBox_temp2;
-        private Label label_temp1;
-        private Label label_temp2;
-        private TextBox textBox_temp1;
-        private Label label_temp;
-        private Panel panel_meld_a;
-        private Panel panel_meld;
-        private Panel led_sense;
-        private Label label_led_sense;
-        private Panel led_vo;
-        private Label label_led_vo;
-        private Panel led_netz;
-        private Panel led_t;
-        private Panel led_stv;
-        private Panel led_ps;
-        private Panel led_p;
-        private Panel led_is;
-        private Panel led_id;
-        private Label label_led_netz;
-        private Label label_led_t;
-        private Label label_led_stv;
-        private Label label_led_ps;
-        private Label label_led_p;
-        private Label label_led_is;
-        private Label label_led_id;
-        private Label label_led_um;
-        private Panel led_um;
-        private Label label_led_u;
-        private Panel led_u;
-        private Label label_meld;
-        private Label label_soll;
-        private Panel panel_soll;
-        private Panel panel_saf;
-        private CheckBox checkBox_saf_idmod;
-        private CheckBox checkBox_saf_id;
-        private CheckBox checkBox_saf_umod;
-        private CheckBox checkBox_saf_u;
-        private Label label_saf;
-        private Panel panel_erl;
-        private NumericUpDown numericUpDown_erl;
-        private Label label_erl;
-        private Label label_igd;
-        private NumericUpDown numericUpDown_igd;
-        private Label label_igd_a;
-        private Panel panel_ulin;
-        private Label label_ulin_v;
-        private NumericUpDown numericUpDown_ulin;
-        private Label label_ulin;
-        private Panel panel_igs_igd;
-        private Label label_igs;
-        private Label label_igs_a;
-        private NumericUpDown numericUpDown_igs;
-        private Panel panel_erc;
-        private NumericUpDown numericUpDown_erc;
-        private Label label_erc;
-        private Panel panel_sense;
-        private Label label_usen_v;
-        private NumericUpDown numericUpDown_usen;
-        private Label label_usen;
-        private Panel panel_sen;
-        private RadioButton radioButton_sen_off;
-        private RadioButton radioButton_sen_on;
-        private Label label_sense;
-        private Panel panel_p;
-        private Label label_p_w;
-        private NumericUpDown numericUpDown_p;
-        private Label label_p;
-        private Panel panel_u;
-        private Panel panel_un;
+                button_eichdaten.Text = "Adjustment data";
+                button_alle_speichern.Text = "Save all adjustment values";
+                label_meld.Text = "Messages";
+
+                label_temp.Text = "Temperatures";
+
+                radioButton_shutd_on.Text = "on";
+                radioButton_shutd_off.Text = "off";
+
+                label_ist.Text = "Actual values";
+                label_ui.Text = "Voltage ui";
+                label_ii.Text = "Current ii";
+                label_pi.Text = "Power pi";
+                label_uik.Text = "Clamp voltage uik";
+                label_uim.Text = "Free Channel uim";
+                label_mui.Text = "Average";
+                label_mii.Text = "Average";
+                label_muikm.Text = "Average";
+
+                label_soll.Text = "Set values";
+                label_u.Text = "Voltage u";
+                label_uic.Text = "I-Comp.";
+                label_udc.Text = "D-Comp.";
+                label_un.Text = "Readjust";
+                radioButton_un_on.Text = "on";
+                radioButton_un_off.Text = "off";
+
+                label_id.Text = "Current id";
+                label_idic.Text = "I-Comp.";
+                label_iddc.Text = "D-Comp.";
+                label_idn.Text = "Readjust";
+                radioButton_idn_on.Text = "on";
+                radioButton_idn_off.Text = "off";
+
+                label_um.Text = "Voltage um";
+                label_is.Text = "Current is";
+                label_ulin.Text = "Output stage volt. ulin";
+                label_p.Text = "Power p";
+
+                label_igs.Text = "Base load igs";
+                label_igd.Text = "Base load igd";
+                label_erc.Text = "Output C\r\nerc";
+                label_erl.Text = "Output L\r\nerl";
+
+                label_sense.Text = "Sense lead";
+                label_usen.Text = "Sense volt. usen";
+                radioButton_sen_on.Text = "on";
+                radioButton_sen_off.Text = "off";
+
+                label_do.Text = "Digital outputs";
+                label_di.Text = "Digital inputs";
+
+                label_mvu.Text = "Step Voltage u, ui, uik, uim";
+                label_mvid.Text = "Step Current id, ii";
+                label_mvis.Text = "Step Current is";
+
+                label_abgleich_ui.Text = "Adjustment voltage ui";
+                button_start_ui.Text = "Start condition";
+                button_speichern_ui.Text = "Save adjustment values";
+                label_abgleich_ii.Text = "Adjustment current ii";
+                button_start_ii.Text = "Start condition";
+                button_speichern_ii.Text = "Save adjustment values";
+                label_abgleich_uik.Text = "Adjustment voltage uik";
+                button_start_uik.Text = "Start condition";
+                button_speichern_uik.Text = "Save adjustment values";
+                label_abgleich_uim.Text = "Adjustment voltage uim";
+                button_start_uim.Text = "Start condition";
+                button_speichern_uim.Text = "Save adjustment values";
+
+                label_abgleich_u.Text = "Adjustment voltage u";
+                button_start_u.Text = "Start condition";
+                button_speichern_u.Text = "Save adjustment values";
+                label_abgleich_id.Text = "Adjustment current id";
+                button_start_id.Text = "Start condition";
+                button_speichern_id.Text = "Save adjustment values";
+                label_abgleich_um.Text = "Adjustment voltage um";
+                button_start_um.Text = "Start condition";
+                button_speichern_um.Text = "Save adjustment values";
+                label_abgleich_is.Text = "Adjustment current is";
+                button_start_is.Text = "Start condition";
+                button_speichern_is.Text = "Save adjustment values";
+                label_abgleich_usen.Text = "Adjustment Sense volt. usen";
+                button_speichern_usen.Text = "Save adjustment values";
+                label_abgleich_ulin.Text = "Adjustment Output stage volt. ulin";
+                button_speichern_ulin.Text = "Save adjustment values";
+                label_abgleich_igs_igd.Text = "Adjustment base load current";
+                button_speichern_igs_igd.Text = "Save adjustment values";
+                label_abgleich_uaf.Text = "Adjustment Analog u";
+                button_start_uaf.Text = "Start condition";
+                button_speichern_uaf.Text = "Save adjustment values";
+                label_abgleich_idaf.Text = "Adjustment Analog id";
+                button_start_idaf.Text = "Start condition";
+                button_speichern_idaf.Text = "Save adjustment values";
+                label_abgleich_uiaf.Text = "Adjustment Analog ui";
+                button_start_uiaf.Text = "Start condition";
+                button_speichern_uiaf.Text = "Save adjustment values";
+                label_abgleich_iiaf.Text = "Adjustment Analog ii";
+                button_start_iiaf.Text = "Start condition";
+                button_speichern_iiaf.Text = "Save adjustment values";
+
+                button_beenden.Text = "Close";
+            }
+
+
+            // These fields start the send queue empty and mark no save as pending. teiler_u starts
+            // at 1, so u values are sent unscaled until it is changed elsewhere.
+            s_senden = "";
+            speichern_fertig = true;
+            zaehler_timer1 = 145;
+            teiler_zeit = 1000.0m;
+            GlobalRef.teiler_u = 1.0m;
+            // The *_abfragen flags start true. For u, a false flag stops
+            // NumericUpDown_u_ValueChanged from queuing "u" commands.
+            u_abfragen = true;
+            id_abfragen = true;
+            p_abfragen = true;
+            um_abfragen = true;
+            is_abfragen = true;
+            usen_abfragen = true;
+            ulin_abfragen = true;
+            igd_abfragen = true;
+            igs_abfragen = true;
+            do_abfragen = true;
+            erc_abfragen = true;
+            erl_abfragen = true;
+            fu_abfragen = true;
+            uic_abfragen = true;
+            udc_abfragen = true;
+            idic_abfragen = true;
+            iddc_abfragen = true;
+            mui_abfragen = true;
+            mii_abfragen = true;
+            muikm_abfragen = true;
+            fui_abfragen = true;
+            fii_abfragen = true;
+            uiof_abfragen = true;
+            uiver_abfragen = true;
+            iiof_abfragen = true;
+            iiver_abfragen = true;
+            uikof_abfragen = true;
+            uikver_abfragen = true;
+            uimof_abfragen = true;
+            uimver_abfragen = true;
+            uof_abfragen = true;
+            uver_abfragen = true;
+            idof_abfragen = true;
+            idver_abfragen = true;
+            umof_abfragen = true;
+            umver_abfragen = true;
+            isof_abfragen = true;
+            isver_abfragen = true;
+            usenof_abfragen = true;
+            usenver_abfragen = true;
+            ulinof_abfragen = true;
+            ulinver_abfragen = true;
+            igsver_abfragen = true;
+            igdver_abfragen = true;
+            uafof_abfragen = true;
+            uafver_abfragen = true;
+            idafof_abfragen = true;
+            idafver_abfragen = true;
+            uiafof_abfragen = true;
+            uiafver_abfragen = true;
+            iiafof_abfragen = true;
+            iiafver_abfragen = true;
+
+            // The maximum set values come from the device limits in GlobalRef, so a user cannot
+            // enter values beyond them.
+            numericUpDown_u.Maximum = GlobalRef.maxu;
+            numericUpDown_id.Maximum = GlobalRef.maxid;
+            numericUpDown_um.Maximum = GlobalRef.maxum;
+            numericUpDown_is.Maximum = GlobalRef.maxis;
+            numericUpDown_p.Maximum = GlobalRef.maxp;
+            numericUpDown_ulin.Maximum = GlobalRef.maxulin;
+            numericUpDown_igs.Maximum = GlobalRef.maxigs;
+            numericUpDown_igd.Maximum = GlobalRef.maxigd;
+            numericUpDown_fu.Maximum = GlobalRef.maxfu;
+            numericUpDown_uic.Maximum = GlobalRef.maxuic;
+            numericUpDown_udc.Maximum = GlobalRef.maxudc;
+            numericUpDown_idic.Maximum = GlobalRef.maxidic;
+            numericUpDown_iddc.Maximum = GlobalRef.maxiddc;
+            numericUpDown_erc.Maximum = GlobalRef.maxerc;
+            // Setting Minimum can clamp Value and raise ValueChanged. Detaching the handler first
+            // keeps that clamp from queuing an unwanted "ulin" command to the device.
+            numericUpDown_ulin.ValueChanged -= new System.EventHandler(this.NumericUpDown_ulin_ValueChanged);
+            numericUpDown_ulin.Minimum = GlobalRef.minulin;
+            numericUpDown_ulin.ValueChanged += new System.EventHandler(this.NumericUpDown_ulin_ValueChanged);
+            // Same as for ulin: a clamp caused by the new minimum must not send "igs".
+            numericUpDown_igs.ValueChanged -= new System.EventHandler(this.NumericUpDown_igs_ValueChanged);
+            numericUpDown_igs.Minimum = GlobalRef.minigs;
+            numericUpDown_igs.ValueChanged += new System.EventHandler(this.NumericUpDown_igs_ValueChanged);
+
+            // With abgleich_abgz, the adjustment counter can be changed outside an adjustment.
+            if (GlobalRef.abgleich_abgz)  // Abgleichzähler außerhalb Abgleich wählbar
+                panel_abgz_setzen.Visible = true;
+
+            if (GlobalRef.abgleich_intern)
+            {
+                // Under internal adjustment, the counter may be set as low as 0.
+                numericUpDown_abgz_setzen.Minimum = 0;
+                numericUpDown_abgz_setzen.Value = 0;
+                label_intern.Visible = true;
+                panel_intern.Visible = true;
+                panel_igs_igd.Visible = true;
+                if (GlobalRef.ulin || GlobalRef.meld_netz_vor)
+                    panel_abgleich_ulin.Visible = true;
+                if (GlobalRef.meld_netz_vor)
+                    panel_ulin.Visible = true;
+                if (GlobalRef.igs_igd)
+                {
+                    panel_igsver.Visible = true;
+                    panel_igdver.Visible = true;
+                }
+            }
+
+            if (GlobalRef.max_u_id_is)
+                panel_steps.Visible = true;
+
+            // The 10 µA and 10 mA ranges share one radio button; max_i_10ma below relabels it.
+            if (GlobalRef.max_i_10ua)
+            {
+                radioButton_mvid_10ua_10ma.Visible = true;
+                radioButton_mvis_10ua_10ma.Visible = true;
+            }
+
+            if (GlobalRef.max_i_100ua)
+            {
+                radioButton_mvid_100ua.Visible = true;
+                radioButton_mvis_100ua.Visible = true;
+            }
+
+            if (GlobalRef.max_i_1ma)
+            {
+                radioButton_mvid_1ma.Visible = true;
+                radioButton_mvis_1ma.Visible = true;
+            }
+
+            if (GlobalRef.max_i_10ma)
+            {
+                radioButton_mvid_10ua_10ma.Visible = true;
+                radioButton_mvis_10ua_10ma.Visible = true;
+                radioButton_mvid_10ua_10ma.Text = "10mA";
+                radioButton_mvis_10ua_10ma.Text = "10mA";
+            }
+
+            // The decimal places for p follow teiler_p: 100 gives 0.01 W steps and 10 gives 0.1 W
+            // steps.
+            if (GlobalRef.teiler_p == 100.0m)
+            {
+                numericUpDown_p.DecimalPlaces = 2;
+                numericUpDown_p.Increment = 0.01m;
+            }
+
+            if (GlobalRef.teiler_p == 10.0m)
+            {
+                numericUpDown_p.DecimalPlaces = 1;
+                numericUpDown_p.Increment = 0.1m;
+            }
+
+            if (GlobalRef.temp2)
+            {
+                label_temp2.Visible = true;
+                textBox_temp2.Visible = true;
+            }
+
+            if (GlobalRef.meld_netz_vor)
+            {
+                led_netz.Visible = true;
+                label_led_netz.Visible = true;
+                led_stv.Visible = true;
+                label_led_stv.Visible = true;
+            }
+
+            if (GlobalRef.ulin)
+            {
+                panel_ulin.Visible = true;
+                label_led_vo.Visible = true;
+                led_vo.Visible = true;
+            }
+
+            if (GlobalRef.igs_igd)
+            {
+                panel_igs_igd.Visible = true;
+                numericUpDown_igd.Visible = true;
+            }
+
+            if (GlobalRef.erc)
+                panel_erc.Visible = true;
+
+            if (GlobalRef.erl)
+                panel_erl.Visible = true;
+
+            if (GlobalRef.uik)
+            {
+                panel_uik_uim.Visible = true;
+                panel_abgleich_uik.Visible = true;
+            }
+
+            if (GlobalRef.suikm)
+            {
+                radioButton_suikm_uik.Visible = true;
+                radioButton_suikm_uim.Visible = true;
+            }
+
+
+            if (GlobalRef.typ_d)
+            {
+                panel_di.Visible = true;
+                panel_do.Visible = true;
+            }
+
+            if (GlobalRef.typ_e)
+            {
+                label_fu.Visible = true;
+                label_uic.Visible = true;
+                label_udc.Visible = true;
+                label_idic.Visible = true;
+                label_iddc.Visible = true;
+                numericUpDown_fu.Visible = true;
+                numericUpDown_uic.Visible = true;
+                numericUpDown_udc.Visible = true;
+                numericUpDown_idic.Visible = true;
+                numericUpDown_iddc.Visible = true;
+            }
+
+            if (GlobalRef.typ_f)
+            {
+                label_fui.Visible = true;
+                label_fii.Visible = true;
+                numericUpDown_fui.Visible = true;
+                numericUpDown_fii.Visible = true;
+                label_uf.Visible = true;
+                textBox_uf.Visible = true;
+                label_uf_v.Visible = true;
+                label_idf.Visible = true;
+                textBox_idf.Visible = true;
+                label_idf_a.Visible = true;
+            }
+
+            if (GlobalRef.option_h)
+            {
+                label_un.Visible = true;
+                label_idn.Visible = true;
+                panel_un.Visible = true;
+                panel_idn.Visible = true;
+                // With option_h, the offset and gain limits for ui, ii, uik and uim rise to 512
+                // and 16384, and the ±10000 buttons are shown.
+                numericUpDown_uiof.Maximum = 512;
+                numericUpDown_uiver.Maximum = 16384;
+                numericUpDown_iiof.Maximum = 512;
+                numericUpDown_iiver.Maximum = 16384;
+                numericUpDown_uikof.Maximum = 512;
+                numericUpDown_uikver.Maximum = 16384;
+                numericUpDown_uimof.Maximum = 512;
+                numericUpDown_uimver.Maximum = 16384;
+                button_uiver_minus10000.Visible = true;
+                button_uiver_plus10000.Visible = true;
+                button_iiver_minus10000.Visible = true;
+                button_iiver_plus10000.Visible = true;
+                button_uikver_minus10000.Visible = true;
+                button_uikver_plus10000.Visible = true;
+                button_uimver_minus10000.Visible = true;
+                button_uimver_plus10000.Visible = true;
+            }
+
+            if (GlobalRef.option_m)
+            {
+                textBox_uim.Visible = true;
+                label_uim.Visible = true;
+                label_uim_v.Visible = true;
+                panel_abgleich_uim.Visible = true;
+
+            }
+
+            if (GlobalRef.option_a)
+            {
+                label_analog.Visible = true;
+                panel_analog.Visible = true;
+            }
+
+            // The port is opened only after all limits are set, so polling starts with the form
+            // fully configured.
+            Port_oeffnen();
+
+        }
+
         /// <summary>
-        /// WinForms groups radio buttons by parent container, so the on and off buttons in panel_un
-        /// exclude each other only while both stay in that panel.
+        /// In preview mode no port is opened and the timer is never started, so no commands are
+        /// sent.
         /// </summary>
-        private RadioButton radioButton_un_on;
-        private RadioButton radioButton_un_off;
-        private Label label_un;
-        private NumericUpDown numericUpDown_udc;
-        private Label label_udc;
-        private NumericUpDown numericUpDown_uic;
-        private Label label_uic;
-        private NumericUpDown numericUpDown_fu;
-        private Label label_fu;
-        private Label label_u_v;
-        private NumericUpDown numericUpDown_u;
-        private Label label_u;
-        private Panel panel_is;
-        private Label label_is_a;
-        private NumericUpDown numericUpDown_is;
-        private Label label_is;
-        private Panel panel_um;
-        private Label label_um_v;
-        private NumericUpDown numericUpDown_um;
-        private Label label_um;
-        private Panel panel_id;
-        private NumericUpDown numericUpDown_iddc;
-        private Label label_iddc;
-        private Panel panel_idn;
+        private void Port_oeffnen()
+        {
+         try
+                {
+                    if (!GlobalRef.vorschau)
+                {
+                    // The error counter is cleared before every open attempt.
+                    fehler_kommunikation = 0;
+                    serialPort1.PortName = GlobalRef.com_port;      // port name
+                    serialPort1.BaudRate = GlobalRef.baudrate;      // baud-rate
+                    // If Open throws, timer1 stays disabled and only the message is shown.
+                    serialPort1.Open();                             // opens the port
+                    timer1.Enabled = true;
+                }
+            }
+            catch (Exception e)
+            {
+                if (!GlobalRef.english)
+                    MessageBox.Show(e.Message + "\rBitte Beenden und Kommunikation neu aufbauen.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show(e.Message + "\rPlease close software and start new communication.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         /// <summary>
-        /// Like panel_un, panel_idn only keeps its two radio buttons mutually exclusive while both
-        /// remain its direct children.
+        /// The timer is stopped before the port closes, so no tick writes to a closed port.
         /// </summary>
-        private RadioButton radioButton_idn_on;
-        private RadioButton radioButton_idn_off;
-        private Label label_idn;
-        private NumericUpDown numericUpDown_idic;
-        private Label label_idic;
-        private Label label_id_a;
-        private NumericUpDown numericUpDown_id;
-        private Label label_id;
-        private Panel panel_shutd;
-        private Label label_shutd;
+        private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timer1.Enabled = false;                                 // stops the timer  
+            serialPort1.Close();                                    // closes the port   
+        }
+
+        private void Button_Beenden_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+
         /// <summary>
-        /// The shutd on and off buttons rely on panel_shutd as their shared container for
-        /// exclusivity.
+        /// Each tick sends at most one command, so the device sees one command per timer interval.
+        /// Queued commands in s_senden take priority over polling, and polling resumes only after
+        /// the queue is empty and the save notice has been shown.
         /// </summary>
-        private RadioButton radioButton_shutd_off;
-        private RadioButton radioButton_shutd_on;
-        private Panel panel_ist;
-        private Panel panel_uik_uim;
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                // Once fehler_kommunikation reaches 5, polling stops and only a restart of the
+                // communication recovers. The rest of this tick still runs.
+                if (fehler_kommunikation >= 5)
+                {
+                    timer1.Enabled = false;                                 // stops the timer   
+                    if (!GlobalRef.english)
+                        MessageBox.Show("Kommunikationsfehler! Bitte Beenden und Kommunikation neu aufbauen.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else
+                        MessageBox.Show("Communication Error! Please close software and start new communication.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    timer1.Enabled = false;                                 // stops the timer 
+                }
+
+                // Senden
+                if (s_senden != "")
+                {
+                    // Every command queued in s_senden ends with "\r", so the first "\r" marks the
+                    // end of the next command. Each handler that appends to the queue must keep
+                    // that terminator.
+                    int int_pos = s_senden.IndexOf("\r");
+                    // The length is int_pos + 1 so the "\r" is sent along with the command. The
+                    // same count is then removed, which leaves the next queued command at the
+                    // front.
+                    serialPort1.Write(s_senden.Substring(0, int_pos + 1));
+                    s_senden = s_senden.Remove(0, int_pos + 1);
+                }
+                else if (!speichern_fertig)
+                {
+                    // The flag is reset before the message box opens. While the modal box is
+                    // shown, further ticks take the polling branch instead of showing the notice
+                    // again.
+                    speichern_fertig = true;
+                    if (!GlobalRef.english)
+                        MessageBox.Show("Werte gespeichert", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    else
+                        MessageBox.Show("Values saved", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+
+                    // The counter runs from 0 to 149 and wraps, giving one poll cycle of 150
+                    // ticks. It starts at 145, so the first tick reaches 146 and the step-size
+                    // queries (146 to 148) run before the measurements.
+                    zaehler_timer1++;
+                    if (zaehler_timer1 == 150)
+                        zaehler_timer1 = 0;
+
+                    // Abfrage
+                    if (zaehler_timer1 == 146 && GlobalRef.max_u_id_is)
+                        serialPort1.Write(GlobalRef.s_modul + "mvu?\r");
+
+                    if (zaehler_timer1 == 147 && GlobalRef.max_u_id_is)
+                        serialPort1.Write(GlobalRef.s_modul + "mvid?\r");
+
+                    if (zaehler_timer1 == 148 && GlobalRef.max_u_id_is)
+                        serialPort1.Write(GlobalRef.s_modul + "mvis?\r");
+
+
+                    // Measured values and set values (m1, ii, ui, pi, uik, uim, u, id) are polled
+                    // at offsets 0 to 7 of every 30-tick block, five times per cycle. Everything
+                    // else is polled once per cycle at its own slot.
+                    if (zaehler_timer1 == 0 || zaehler_timer1 == 30 || zaehler_timer1 == 60 || zaehler_timer1 == 90 || zaehler_timer1 == 120)
+                        serialPort1.Write(GlobalRef.s_modul + "m1?\r");
+
+                    if (zaehler_timer1 == 1 || zaehler_timer1 == 31 || zaehler_timer1 == 61 || zaehler_timer1 == 91 || zaehler_timer1 == 121)
+                        serialPort1.Write(GlobalRef.s_modul + "ii?\r");
+
+                    if (zaehler_timer1 == 2 || zaehler_timer1 == 32 || zaehler_timer1 == 62 || zaehler_timer1 == 92 || zaehler_timer1 == 122)
+                        serialPort1.Write(GlobalRef.s_modul + "ui?\r");
+
+                    if (zaehler_timer1 == 3 || zaehler_timer1 == 33 || zaehler_timer1 == 63 || zaehler_timer1 == 93 || zaehler_timer1 == 123)
+                        serialPort1.Write(GlobalRef.s_modul + "pi?\r");
+
+                    if ((zaehler_timer1 == 4 || zaehler_timer1 == 34 || zaehler_timer1 == 64 || zaehler_timer1 == 94 || zaehler_timer1 == 124) && GlobalRef.uik)
+                        serialPort1.Write(GlobalRef.s_modul + "uik?\r");
+
+                    if ((zaehler_timer1 == 5 || zaehler_timer1 == 35 || zaehler_timer1 == 65 || zaehler_timer1 == 95 || zaehler_timer1 == 125) && GlobalRef.option_m)
+                        serialPort1.Write(GlobalRef.s_modul + "uim?\r");
+
+
+                    if (zaehler_timer1 == 6 || zaehler_timer1 == 36 || zaehler_timer1 == 66 || zaehler_timer1 == 96 || zaehler_timer1 == 126)
+                        serialPort1.Write(GlobalRef.s_modul + "u?\r");
+
+                    if (zaehler_timer1 == 7 || zaehler_timer1 == 37 || zaehler_timer1 == 67 || zaehler_timer1 == 97 || zaehler_timer1 == 127)
+                        serialPort1.Write(GlobalRef.s_modul + "id?\r");
+
+                    if (zaehler_timer1 == 9)
+                        serialPort1.Write(GlobalRef.s_modul + "um?\r");
+
+                    if (zaehler_timer1 == 10)
+                        serialPort1.Write(GlobalRef.s_modul + "is?\r");
+
+                    if (zaehler_timer1 == 11)
+                        serialPort1.Write(GlobalRef.s_modul + "p?\r");
+
+                    // ulin is polled when the device has ulin, or when internal adjustment is
+                    // active together with meld_netz_vor. This matches the conditions under which
+                    // Form2_Load shows panel_ulin and panel_abgleich_ulin.
+                    if (zaehler_timer1 == 12 && (GlobalRef.ulin || (GlobalRef.meld_netz_vor && GlobalRef.abgleich_intern)))
+                        serialPort1.Write(GlobalRef.s_modul + "ulin?\r");
+
+
+                    if (zaehler_timer1 == 13)
+                        serialPort1.Write(GlobalRef.s_modul + "usen?\r");
+
+
+                    if (zaehler_timer1 == 14 && GlobalRef.igs_igd)
+                        serialPort1.Write(GlobalRef.s_modul + "igd?\r");
+
+                    // igs is also polled under internal adjustment, because panel_igs_igd is shown
+                    // there even without igs_igd.
+                    if (zaehler_timer1 == 15 && (GlobalRef.igs_igd || GlobalRef.abgleich_intern))
+                        serialPort1.Write(GlobalRef.s_modul + "igs?\r");
+
+
+                    if (zaehler_timer1 == 16)
+                        serialPort1.Write(GlobalRef.s_modul + "mui?\r");
+                    if (zaehler_timer1 == 17)
+                        serialPort1.Write(GlobalRef.s_modul + "mii?\r");
+                    if (zaehler_timer1 == 18 && GlobalRef.uik)
+                        serialPort1.Write(GlobalRef.s_modul + "muikm?\r");
+
+                    if (zaehler_timer1 == 19 && GlobalRef.typ_f)
+                        serialPort1.Write(GlobalRef.s_modul + "fui?\r");
+                    if (zaehler_timer1 == 20 && GlobalRef.typ_f)
+                        serialPort1.Write(GlobalRef.s_modul + "fii?\r");
+
+                    if (zaehler_timer1 == 21 && GlobalRef.typ_d)
+                        serialPort1.Write(GlobalRef.s_modul + "di?\r");
+                    if (zaehler_timer1 == 22 && GlobalRef.typ_d)
+                        serialPort1.Write(GlobalRef.s_modul + "do?\r");
+
+                    if (zaehler_timer1 == 23 && GlobalRef.typ_e)
+                        serialPort1.Write(GlobalRef.s_modul + "fu?\r");
+                    if (zaehler_timer1 == 24 && GlobalRef.typ_e)
+                        serialPort1.Write(GlobalRef.s_modul + "uic?\r");
+                    if (zaehler_timer1 == 25 && GlobalRef.typ_e)
+                        serialPort1.Write(GlobalRef.s_modul + "udc?\r");
+                    if (zaehler_timer1 == 27 && GlobalRef.typ_e)
+                        serialPort1.Write(GlobalRef.s_modul + "idic?\r");
+                    if (zaehler_timer1 == 28 && GlobalRef.typ_e)
+                        serialPort1.Write(GlobalRef.s_modul + "iddc?\r");
+
+
+                    if (zaehler_timer1 == 29 && GlobalRef.erc)
+                        serialPort1.Write(GlobalRef.s_modul + "erc?\r");
+
+                    if (zaehler_timer1 == 40 && GlobalRef.erl)
+                        serialPort1.Write(GlobalRef.s_modul + "erl?\r");
+
+                    if (zaehler_timer1 == 41 && (GlobalRef.option_m && GlobalRef.suikm))
+                        serialPort1.Write(GlobalRef.s_modul + "suikm?\r");
+
+
+                    if (zaehler_timer1 == 42)
+                        serialPort1.Write(GlobalRef.s_modul + "uiof?\r");
+                    if (zaehler_timer1 == 43)
+                        serialPort1.Write(GlobalRef.s_modul + "uiver?\r");
+                    if (zaehler_timer1 == 44)
+                        serialPort1.Write(GlobalRef.s_modul + "iiof?\r");
+                    if (zaehler_timer1 == 45)
+                        serialPort1.Write(GlobalRef.s_modul + "iiver?\r");
+                    if (zaehler_timer1 == 46 && GlobalRef.uik)
+                        serialPort1.Write(GlobalRef.s_modul + "uikof?\r");
+                    if (zaehler_timer1 == 47 && GlobalRef.uik)
+                        serialPort1.Write(GlobalRef.s_modul + "uikver?\r");
+                    if (zaehler_timer1 == 48 && GlobalRef.option_m)
+                        serialPort1.Write(GlobalRef.s_modul + "uimof?\r");
+                    if (zaehler_timer1 == 49 && GlobalRef.option_m)
+                        serialPort1.Write(GlobalRef.s_modul + "uimver?\r");
+
+                    if (zaehler_timer1 == 50)
+                        serialPort1.Write(GlobalRef.s_modul + "uof?\r");
+                    if (zaehler_timer1 == 51)
+                        serialPort1.Write(GlobalRef.s_modul + "uver?\r");
+                    if (zaehler_timer1 == 52)
+                        serialPort1.Write(GlobalRef.s_modul + "idof?\r");
+                    if (zaehler_timer1 == 53)
+                        serialPort1.Write(GlobalRef.s_modul + "idver?\r");
+                    if (zaehler_timer1 == 54)
+                        serialPort1.Write(GlobalRef.s_modul + "umof?\r");
+                    if (zaehler_timer1 == 55)
+                        serialPort1.Write(GlobalRef.s_modul + "umver?\r");
+                    if (zaehler_timer1 == 56)
+                        serialPort1.Write(GlobalRef.s_modul + "isof?\r");
+                    if (zaehler_timer1 == 57)
+                        serialPort1.Write(GlobalRef.s_modul + "isver?\r");
+                    if (zaehler_timer1 == 58 && GlobalRef.abgleich_intern)
+                        serialPort1.Write(GlobalRef.s_modul + "usenof?\r");
+                    if (zaehler_timer1 == 59 && GlobalRef.abgleich_intern)
+                        serialPort1.Write(GlobalRef.s_modul + "usenver?\r");
+
+                    // The ulin adjustment values are read only with internal adjustment, the same
+                    // condition that shows panel_abgleich_ulin.
+                    if (zaehler_timer1 == 70 && ((GlobalRef.ulin || GlobalRef.meld_netz_vor) && GlobalRef.abgleich_intern))
+                        serialPort1.Write(GlobalRef.s_modul + "ulinof?\r");
+
+                    if (zaehler_timer1 == 71 && ((GlobalRef.ulin || GlobalRef.meld_netz_vor) && GlobalRef.abgleich_intern))
+                        serialPort1.Write(GlobalRef.s_modul + "ulinver?\r");
+
+
+                    if (zaehler_timer1 == 72 && GlobalRef.igs_igd)
+                        serialPort1.Write(GlobalRef.s_modul + "igsver?\r");
+
+
+                    if (zaehler_timer1 == 73 && GlobalRef.igs_igd)
+                        serialPort1.Write(GlobalRef.s_modul + "igdver?\r");
+
+
+                    if (zaehler_timer1 == 74 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "uafof?\r");
+                    if (zaehler_timer1 == 75 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "uafver?\r");
+                    if (zaehler_timer1 == 76 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "idafof?\r");
+                    if (zaehler_timer1 == 77 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "idafver?\r");
+                    if (zaehler_timer1 == 78 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "uiafof?\r");
+                    if (zaehler_timer1 == 79 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "uiafver?\r");
+                    if (zaehler_timer1 == 80 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "iiafof?\r");
+                    if (zaehler_timer1 == 81 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "iiafver?\r");
+
+                    if (zaehler_timer1 == 82)
+                        serialPort1.Write(GlobalRef.s_modul + "abgd?\r");
+
+                    if (zaehler_timer1 == 83)
+                        serialPort1.Write(GlobalRef.s_modul + "abgz?\r");
+
+                    if (zaehler_timer1 == 132)
+                        serialPort1.Write(GlobalRef.s_modul + "shutd?\r");
+
+                    if (zaehler_timer1 == 133)
+                        serialPort1.Write(GlobalRef.s_modul + "sen?\r");
+
+                    if (zaehler_timer1 == 134 && GlobalRef.option_h)
+                        serialPort1.Write(GlobalRef.s_modul + "un?\r");
+
+                    if (zaehler_timer1 == 135 && GlobalRef.option_h)
+                        serialPort1.Write(GlobalRef.s_modul + "idn?\r");
+
+                    if (zaehler_timer1 == 136)
+                        serialPort1.Write(GlobalRef.s_modul + "temp1?\r");
+
+                    if (zaehler_timer1 == 137 && GlobalRef.temp2)
+                        serialPort1.Write(GlobalRef.s_modul + "temp2?\r");
+
+                    if (zaehler_timer1 == 138 && GlobalRef.option_a)
+                        serialPort1.Write(GlobalRef.s_modul + "saf?\r");
+
+                    if (zaehler_timer1 == 139 && GlobalRef.typ_f)
+                        serialPort1.Write(GlobalRef.s_modul + "uf?\r");
+
+                    if (zaehler_timer1 == 140 && GlobalRef.typ_f)
+                        serialPort1.Write(GlobalRef.s_modul + "idf?\r");
+                }
+
+            }
+            catch (Exception ex)
+            {
+                timer1.Enabled = false;                                 // stops the timer 
+                if (!GlobalRef.english)
+                    MessageBox.Show(ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show(ex.Message + "\rPlease close software and start new communication.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         /// <summary>
-        /// The uim and uik choice is exclusive only because both buttons share panel_uik_uim.
-        /// Moving either one to another container lets both be checked at once.
+        /// Step for u, ui, uik and uim. The base value is maxu truncated to int, multiplied by 10
+        /// for the 100 µV button. Example: maxu 60 gives 60, or 600 with 100 µV.
         /// </summary>
-        private RadioButton radioButton_suikm_uim;
-        private RadioButton radioButton_suikm_uik;
-        private TextBox textBox_uik;
-        private Label label_uik_v;
-        private Label label_uik;
-        private TextBox textBox_uim;
-        private Label label_muikm_ms;
-        private NumericUpDown numericUpDown_muikm;
-        private Label label_muikm;
-        private Label label_uim_v;
-        private Label label_uim;
-        private Panel panel_pi;
-        private TextBox textBox_pi;
-        private Label label_pi_w;
-        private Label label_pi;
-        private Panel panel_ii;
-        private TextBox textBox_ii;
-        private Label label_mii_ms;
-        private NumericUpDown numericUpDown_mii;
-        private Label label_mii;
-        private NumericUpDown numericUpDown_fii;
-        private Label label_fii;
-        private Label label_ii_a;
-        private Label label_ii;
-        private Panel panel_ui;
-        private TextBox textBox_ui;
-        private Label label_mui_ms;
-        private NumericUpDown numericUpDown_mui;
-        private Label label_mui;
-        private NumericUpDown numericUpDown_fui;
-        private Label label_fui;
-        private Label label_ui_v;
-        private Label label_ui;
-        private Label label_ist;
-        private Panel panel_abgleichdaten;
-        private Label label_abgz;
-        private Label label_abgd;
-        private Label label_abgleichzaehler;
-        private Label label_abgleichdatum;
-        private Button button_alle_speichern;
-        private Button button_eichdaten;
-        private Panel panel_abgleich_ii;
-        private Panel panel_iiver;
+        private void RadioButton_mvu_Click(object sender, EventArgs e)
+        {
+            int m = (int)GlobalRef.maxu;
+            if (radioButton_mvu_100uv.Checked) 
+                m *= 10;
+
+            s_senden = s_senden + GlobalRef.s_modul + "mvu " + m.ToString() + "\r";
+        }
+
+
         /// <summary>
-        /// The iiver channel has step buttons from 1 to 10000, while the plain offset channels such
-        /// as iiof stop at 100. Setting NumericUpDown.Value outside its Minimum to Maximum range
-        /// throws ArgumentOutOfRangeException, so a large step near either limit has to be clamped
-        /// or checked first.
+        /// Step for id and ii. Example with maxid 10: the default gives 10, 100 µA gives 100, and
+        /// 10 µA gives 1000. On a 10 mA device the shared button gives 1, since 10 * 0.1 = 1. The
+        /// int casts truncate toward zero.
         /// </summary>
-        private Button button_iiver_minus10000;
-        private Button button_iiver_plus10000;
-        private Button button_iiver_minus1;
-        private Button button_iiver_plus1;
-        private Button button_iiver_minus1000;
-        private Button button_iiver_minus100;
-        private Button button_iiver_minus10;
-        private Button button_iiver_plus100;
-        private Button button_iiver_plus1000;
-        private NumericUpDown numericUpDown_iiver;
-        private Button button_iiver_plus10;
-        private Label label_iiver;
-        private Button button_speichern_ii;
-        private Button button_start_ii;
-        private Panel panel_iiof;
+        private void RadioButton_mvid_Click(object sender, EventArgs e)
+        {
+            int m = (int)GlobalRef.maxid;
+            if (radioButton_mvid_100ua.Checked)
+                m *= 10;
+            if (radioButton_mvid_10ua_10ma.Checked && GlobalRef.max_i_10ua) // bei 10ua und 10mA umschaltbar
+                m *= 100;
+            // This assignment replaces the earlier multiplications, so on a 10 mA device the step
+            // depends only on maxid.
+            if (radioButton_mvid_10ua_10ma.Checked && GlobalRef.max_i_10ma) // bei 10ua und 10mA umschaltbar
+                m = (int)(GlobalRef.maxid * 0.1m);
+
+            s_senden = s_senden + GlobalRef.s_modul + "mvid " + m.ToString() + "\r";
+        }
+
+
         /// <summary>
-        /// Offset step buttons for this channel go only to ±100, so the offset NumericUpDown range
-        /// needs to fit steps of that size.
+        /// Same scheme as mvid, using maxis for the is channel.
         /// </summary>
-        private Button button_iiof_minus100;
-        private Button button_iiof_minus10;
-        private Button button_iiof_minus1;
-        private Button button_iiof_plus10;
-        private Button button_iiof_plus100;
-        private NumericUpDown numericUpDown_iiof;
-        private Button button_iiof_plus1;
-        private Label label_iiof;
-        private Label label_abgleich_ii;
-        private Panel panel_abgleich_uik;
-        private Panel panel_uikver;
-        private Button button_uikver_minus10000;
-        private Button button_uikver_minus1;
-        private Button button_uikver_plus10000;
-        private Button button_uikver_plus1;
-        private Button button_uikver_minus1000;
-        private Button button_uikver_minus100;
-        private Button button_uikver_minus10;
-        private Button button_uikver_plus100;
-        private Button button_uikver_plus1000;
-        private NumericUpDown numericUpDown_uikver;
-        private Button button_uikver_plus10;
-        private Label label_uikver;
-        private Button button_speichern_uik;
-        private Button button_start_uik;
-        private Panel panel_uikof;
-        private Button button_uikof_minus100;
-        private Button button_uikof_minus10;
-        private Button button_uikof_minus1;
-        private Button button_uikof_plus10;
-        private Button button_uikof_plus100;
-        private NumericUpDown numericUpDown_uikof;
-        private Button button_uikof_plus1;
-        private Label label_uikof;
-        private Label label_abgleich_uik;
-        private Panel panel_abgleich_ui;
-        private Panel panel_uiver;
-        private Button button_uiver_minus10000;
-        private Button button_uiver_plus10000;
-        private Button button_uiver_minus1;
-        private Button button_uiver_plus1;
-        private Button button_uiver_minus1000;
-        private Button button_uiver_minus100;
-        private Button button_uiver_minus10;
-        private Button button_uiver_plus100;
-        private Button button_uiver_plus1000;
-        private NumericUpDown numericUpDown_uiver;
-        private Button button_uiver_plus10;
-        private Label label_uiver;
-        private Button button_speichern_ui;
-        private Button button_start_ui;
-        private Panel panel_uiof;
-        private Button button_uiof_minus100;
-        private Button button_uiof_minus10;
-        private Button button_uiof_minus1;
-        private Button button_uiof_plus10;
-        private Button button_uiof_plus100;
-        private NumericUpDown numericUpDown_uiof;
-        private Button button_uiof_plus1;
-        private Label label_uiof;
-        private Label label_abgleich_ui;
-        private Panel panel_abgleich_uim;
-        private Panel panel_uimver;
-        private Button button_uimver_minus10000;
-        private Button button_uimver_minus1;
-        private Button button_uimver_plus10000;
-        private Button button_uimver_plus1;
-        private Button button_uimver_minus1000;
-        private Button button_uimver_minus100;
-        private Button button_uimver_minus10;
-        private Button button_uimver_plus100;
-        private Button button_uimver_plus1000;
-        private NumericUpDown numericUpDown_uimver;
-        private Button button_uimver_plus10;
-        private Label label_uimver;
-        private Button button_speichern_uim;
-        private Button button_start_uim;
-        private Panel panel_uimof;
-        private Button button_uimof_minus100;
-        private Button button_uimof_minus10;
-        private Button button_uimof_minus1;
-        private Button button_uimof_plus10;
-        private Button button_uimof_plus100;
-        private NumericUpDown numericUpDown_uimof;
-        private Button button_uimof_plus1;
-        private Label label_uimof;
-        private Label label_abgleich_uim;
-        private Panel panel_abgleich_id;
-        private Panel panel_idver;
-        private Button button_idver_minus1;
-        private Button button_idver_plus1;
-        private Button button_idver_minus1000;
-        private Button button_idver_minus100;
-        private Button button_idver_minus10;
-        private Button button_idver_plus100;
-        private Button button_idver_plus1000;
-        private NumericUpDown numericUpDown_idver;
-        private Button button_idver_plus10;
-        private Label label_idver;
-        private Button button_speichern_id;
-        private Button button_start_id;
-        private Panel panel_idof;
-        private Button button_idof_minus100;
-        private Button button_idof_minus10;
-        private Button button_idof_minus1;
-        private Button button_idof_plus10;
-        private Button button_idof_plus100;
-        private NumericUpDown numericUpDown_idof;
-        private Button button_idof_plus1;
-        private Label label_idof;
-        private Label label_abgleich_id;
-        private Panel panel_abgleich_u;
-        private Panel panel_uver;
-        private Button button_uver_minus1;
-        private Button button_uver_plus1;
-        private Button button_uver_minus1000;
-        private Button button_uver_minus100;
-        private Button button_uver_minus10;
-        private Button button_uver_plus100;
-        private Button button_uver_plus1000;
-        private NumericUpDown numericUpDown_uver;
-        private Button button_uver_plus10;
-        private Label label_uver;
-        private Button button_speichern_u;
-        private Button button_start_u;
-        private Panel panel_uof;
-        private Button button_uof_minus100;
-        private Button button_uof_minus10;
-        private Button button_uof_minus1;
-        private Button button_uof_plus10;
-        private Button button_uof_plus100;
-        private NumericUpDown numericUpDown_uof;
-        private Button button_uof_plus1;
-        private Label label_uof;
-        private Label label_abgleich_u;
-        private Panel panel_abgleich_usen;
-        private Panel panel_usenver;
-        private Button button_usenver_minus10000;
-        private Button button_usenver_plus10000;
-        private Button button_usenver_minus1;
-        private Button button_usenver_plus1;
-        private Button button_usenver_minus1000;
-        private Button button_usenver_minus100;
-        private Button button_usenver_minus10;
-        private Button button_usenver_plus100;
-        private Button button_usenver_plus1000;
-        private NumericUpDown numericUpDown_usenver;
-        private Button button_usenver_plus10;
-        private Label label_usenver;
-        private Button button_speichern_usen;
-        private Panel panel_usenof;
-        private Button button_usenof_minus100;
-        private Button button_usenof_minus10;
-        private Button button_usenof_minus1;
-        private Button button_usenof_plus10;
-        private Button button_usenof_plus100;
-        private NumericUpDown numericUpDown_usenof;
-        private Button button_usenof_plus1;
-        private Label label_usenof;
-        private Label label_abgleich_usen;
-        private Panel panel_abgleich_ulin;
-        private Panel panel_ulinver;
-        private Button button_ulinver_minus1;
-        private Button button_ulinver_plus1;
-        private Button button_ulinver_minus1000;
-        private Button button_ulinver_minus100;
-        private Button button_ulinver_minus10;
-        private Button button_ulinver_plus100;
-        private Button button_ulinver_plus1000;
-        private NumericUpDown numericUpDown_ulinver;
-        private Button button_ulinver_plus10;
-        private Label label_ulinver;
-        private Button button_speichern_ulin;
-        private Panel panel_ulinof;
-        private Button button_ulinof_minus100;
-        private Button button_ulinof_minus10;
-        private Button button_ulinof_minus1;
-        private Button button_ulinof_plus10;
-        private Button button_ulinof_plus100;
-        private NumericUpDown numericUpDown_ulinof;
-        private Button button_ulinof_plus1;
-        private Label label_ulinof;
-        private Label label_abgleich_ulin;
-        private Panel panel_abgleich_um;
-        private Panel panel_umver;
-        private Button button_umver_minus1;
-        private Button button_umver_plus1;
-        private Button button_umver_minus1000;
-        private Button button_umver_minus100;
-        private Button button_umver_minus10;
-        private Button button_umver_plus100;
-        private Button button_umver_plus1000;
-        private NumericUpDown numericUpDown_umver;
-        private Button button_umver_plus10;
-        private Label label_umver;
-        private Button button_speichern_um;
-        private Button button_start_um;
-        private Panel panel_umof;
-        private Button button_umof_minus100;
-        private Button button_umof_minus10;
-        private Button button_umof_minus1;
-        private Button button_umof_plus10;
-        private Button button_umof_plus100;
-        private NumericUpDown numericUpDown_umof;
-        private Button button_umof_plus1;
-        private Label label_umof;
-        private Label label_abgleich_um;
-        private Panel panel_abgleich_is;
-        private Panel panel_isver;
-        private Button button_isver_minus1;
-        private Button button_isver_plus1;
-        private Button button_isver_minus1000;
-        private Button button_isver_minus100;
-        private Button button_isver_minus10;
-        private Button button_isver_plus100;
-        private Button button_isver_plus1000;
-        private NumericUpDown numericUpDown_isver;
-        private Button button_isver_plus10;
-        private Label label_isver;
-        private Button button_speichern_is;
-        private Button button_start_is;
-        private Panel panel_isof;
-        private Button button_isof_minus100;
-        private Button button_isof_minus10;
-        private Button button_isof_minus1;
-        private Button button_isof_plus10;
-        private Button button_isof_plus100;
-        private NumericUpDown numericUpDown_isof;
-        private Button button_isof_plus1;
-        private Label label_isof;
-        private Label label_abgleich_is;
-        private Panel panel_abgleich_igs_igd;
-        private Panel panel_igdver;
+        private void RadioButton_mvis_Click(object sender, EventArgs e)
+        {
+            int m = (int)GlobalRef.maxis;
+            if (radioButton_mvis_100ua.Checked)
+                m *= 10;
+            if (radioButton_mvis_10ua_10ma.Checked && GlobalRef.max_i_10ua) // bei 10ua und 10mA umschaltbar
+                m *= 100;
+            if (radioButton_mvis_10ua_10ma.Checked && GlobalRef.max_i_10ma) // bei 10ua und 10mA umschaltbar
+                m = (int)(GlobalRef.maxis * 0.1m);
+
+            s_senden = s_senden + GlobalRef.s_modul + "mvis " + m.ToString() + "\r";
+        }
+
+
+
         /// <summary>
-        /// Step buttons for igdver reach ±10000. If numericUpDown_igdver is set to a value outside
-        /// its range, the assignment throws instead of clamping.
+        /// The spin value is scaled by teiler_u and truncated to int before sending. Example:
+        /// teiler_u 10 and value 12.34 send "u 123".
         /// </summary>
-        private Button button_igdver_minus10000;
-        private Button button_igdver_plus10000;
-        private Button button_igdver_minus1;
-        private Button button_igdver_plus1;
-        private Button button_igdver_minus1000;
-        private Button button_igdver_minus100;
-        private Button button_igdver_minus10;
-        private Button button_igdver_plus100;
-        private Button button_igdver_plus1000;
-        private NumericUpDown numericUpDown_igdver;
-        private Button button_igdver_plus10;
-        private Label label_igdver;
-        private Button button_speichern_igs_igd;
-        private Panel panel_igsver;
+        private void NumericUpDown_u_ValueChanged(object sender, EventArgs e)
+        {
+            if (u_abfragen)
+                s_senden = s_senden + GlobalRef.s_modul + "u " + ((int)(numericUpDown_u.Value * GlobalRef.teiler_u)).ToString()
+                + "\r";
+        }
+
         /// <summary>
-        /// The igsver step buttons are not declared together: the ±1 and ±10 buttons appear further
-        /// down, next to label_intern. Search by the full name prefix to find every button for this
-        /// channel.
+        /// Any key other than Enter greys the field and clears u_abfragen, so ValueChanged stops
+        /// queuing "u" while the user is typing.
         /// </summary>
-        private Button button_igsver_minus10000;
-        private Button button_igsver_minus1000;
-        private Button button_igsver_minus100;
-        private Button button_igsver_plus1000;
-        private Button button_igsver_plus10000;
-        private NumericUpDown numericUpDown_igsver;
-        private Button button_igsver_plus100;
-        private Label label_igsver;
-        private Label label_abgleich_igs_igd;
-        private Panel panel_do;
-        private NumericUpDown numericUpDown_do;
-        private Label label_do;
-        private Panel panel_di;
-        private TextBox textBox_di;
-        private Label label_di;
-        private Label label_intern;
+        private void NumericUpDown_u_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter queues the typed value directly, scaled the same way as in ValueChanged.
+            if (e.KeyChar == 13) // Enter
+            {
+                s_senden = s_senden + GlobalRef.s_modul + "u " + ((int)(numericUpDown_u.Value * GlobalRef.teiler_u)).ToString()
+                + "\r";
+                numericUpDown_u.BackColor = Color.White;
+            }
+            else
+            {
+                numericUpDown_u.BackColor = Color.FromArgb(224, 224, 224);
+                u_abfragen = false;
+            }
+        }
+
         /// <summary>
-        /// These are the remaining igsver step buttons, separate from the ±100 to ±10000 group
-        /// above.
+        /// Leaving the field resets only the color.
         /// </summary>
-        private Button button_igsver_minus10;
-        private Button button_igsver_minus1;
-        private Button button_igsver_plus10;
-        private Button button_igsver_plus1;
-        private Panel panel_intern;
-        private Label label_analog;
-        private Panel panel_analog;
-        private Panel panel_abgleich_iiaf;
-        private Panel panel_iiafver;
-        private Button button_iiafver_minus1;
-        private Button button_iiafver_plus1;
-        private Button button_iiafver_minus1000;
-        private Button button_iiafver_minus100;
-        private Button button_iiafver_minus10;
-        private Button button_iiafver_plus100;
-        private Button button_iiafver_plus1000;
-        private NumericUpDown numericUpDown_iiafver;
-        private Button button_iiafver_plus10;
-        private Label label_iiafver;
-        private Button button_speichern_iiaf;
-        private Button button_start_iiaf;
-        private Panel panel_iiafof;
+        private void NumericUpDown_u_Leave(object sender, EventArgs e)
+        {
+            numericUpDown_u.BackColor = Color.White;
+        }
+
         /// <summary>
-        /// The analog offset groups (iiaf, uiaf, idaf, uafof) step up to ±1000, not ±100 like the
-        /// internal offsets. Their ±1 buttons are declared separately further down.
+        /// Each click moves the spin increment one step along 0,1 to 1 to 10 to 100 to 1000 and
+        /// then wraps around. The label text is compared literally, with a comma as decimal mark,
+        /// so changing the text breaks the cycle.
         /// </summary>
-        private Button button_iiafof_minus1000;
-        private Button button_iiafof_minus100;
-        private Button button_iiafof_minus10;
-        private Button button_iiafof_plus100;
-        private Button button_iiafof_plus1000;
-        private NumericUpDown numericUpDown_iiafof;
-        private Button button_iiafof_plus10;
-        private Label label_iiafof;
-        private Label label_abgleich_iiaf;
-        private Panel panel_abgleich_uiaf;
-        private Panel panel_uiafver;
-        private Button button_uiafver_minus1;
-        private Button button_uiafver_plus1;
-        private Button button_uiafver_minus1000;
-        private Button button_uiafver_minus100;
-        private Button button_uiafver_minus10;
-        private Button button_uiafver_plus100;
-        private Button button_uiafver_plus1000;
-        private NumericUpDown numericUpDown_uiafver;
-        private Button button_uiafver_plus10;
-        private Label label_uiafver;
-        private Button button_speichern_uiaf;
-        private Button button_start_uiaf;
-        private Panel panel_uiafof;
-        private Button button_uiafof_minus1000;
-        private Button button_uiafof_minus100;
-        private Button button_uiafof_minus10;
-        private Button button_uiafof_plus100;
-        private Button button_uiafof_plus1000;
-        private NumericUpDown numericUpDown_uiafof;
-        private Button button_uiafof_plus10;
-        private Label label_uiafof;
-        private Label label_abgleich_uiaf;
-        private Panel panel_abgleich_idaf;
-        private Panel panel_idafver;
-        private Button button_idafver_minus1;
-        private Button button_idafver_plus1;
-        private Button button_idafver_minus1000;
-        private Button button_idafver_minus100;
-        private Button button_idafver_minus10;
-        private Button button_idafver_plus100;
-        private Button button_idafver_plus1000;
-        private NumericUpDown numericUpDown_idafver;
-        private Button button_idafver_plus10;
-        private Label label_idafver;
-        private Button button_speichern_idaf;
-        private Button button_start_idaf;
-        private Panel panel_idafof;
-        private Button button_idafof_minus1000;
-        private Button button_idafof_minus100;
-        private Button button_idafof_minus10;
-        private Button button_idafof_plus100;
-        private Button button_idafof_plus1000;
-        private NumericUpDown numericUpDown_idafof;
-        private Button button_idafof_plus10;
-        private Label label_idafof;
-        private Label label_abgleich_idaf;
-        private Panel panel_abgleich_uaf;
-        private Panel panel_uafver;
-        private Button button_uafver_minus1;
-        private Button button_uafver_plus1;
-        private Button button_uafver_minus1000;
-        private Button button_uafver_minus100;
-        private Button button_uafver_minus10;
-        private Button button_uafver_plus100;
-        private Button button_uafver_plus1000;
-        private NumericUpDown numericUpDown_uafver;
-        private Button button_uafver_plus10;
-        private Label label_uafver;
-        private Button button_speichern_uaf;
-        private Button button_start_uaf;
-        private Panel panel_uafof;
-        private Button button_uafof_minus1000;
-        private Button button_uafof_minus100;
-        private Button button_uafof_minus10;
-        private Button button_uafof_plus100;
-        private Button button_uafof_plus1000;
-        private NumericUpDown numericUpDown_uafof;
-        private Button button_uafof_plus10;
-        private Label label_uafof;
-        private Label label_abgleich_uaf;
-        private Panel panel_steps;
-        private Panel panel_mvis;
-        /// <summary>
-        /// Within panel_mvis, these three buttons exclude each other because they share the panel.
-        /// Adding another step size means placing its button in the same panel.
-        /// </summary>
-        private RadioButton radioButton_mvis_10ua_10ma;
-        private RadioButton radioButton_mvis_100ua;
-        private RadioButton radioButton_mvis_1ma;
-        private Panel panel_mvid;
-        /// <summary>
-        /// The same container rule applies to panel_mvid. Its three step-size buttons stay
-        /// exclusive only while they share this panel.
-        /// </summary>
-        private RadioButton radioButton_mvid_10ua_10ma;
-        private RadioButton radioButton_mvid_100ua;
-        private RadioButton radioButton_mvid_1ma;
-        private Panel panel_mvu;
-        /// <summary>
-        /// radioButton_mvu_100uv, declared further down, is the other button in this choice. It is
-        /// exclusive with this one only if it also sits in panel_mvu.
-        /// </summary>
-        private RadioButton radioButton_mvu_1mv;
-        private Label label_mvis;
-        private Label label_mvid;
-        private Label label_mvu;
-        /// <summary>
-        /// These are the ±1 steps for the analog offset channels, kept apart from the ±10 to ±1000
-        /// buttons declared with each channel above.
-        /// </summary>
-        private Button button_uafof_minus1;
-        private Button button_uafof_plus1;
-        private Button button_idafof_minus1;
-        private Button button_idafof_plus1;
-        private Button button_uiafof_minus1;
-        private Button button_uiafof_plus1;
-        private Button button_iiafof_minus1;
-        private Button button_iiafof_plus1;
-        /// <summary>
-        /// The name is fully qualified because System.Threading is also imported and has its own
-        /// Timer. An unqualified Timer would not compile as ambiguous. The Windows Forms timer
-        /// raises Tick on the UI thread, so its handler can touch controls directly.
-        /// </summary>
-        private System.Windows.Forms.Timer timer1;
-        /// <summary>
-        /// SerialPort raises DataReceived on a thread-pool thread, not the UI thread. Any control
-        /// update from that event has to be marshalled back with Invoke or BeginInvoke, or WinForms
-        /// throws a cross-thread exception when checking is enabled.
-        /// </summary>
-        private SerialPort serialPort1;
-        private RadioButton radioButton_mvu_100uv;
-        private Button button_abgz_setzen;
-        /// <summary>
-        /// Like the other NumericUpDown fields, this throws if its Value is set outside its Minimum
-        /// and Maximum, so any value copied into it from elsewhere has to be in range first.
-        /// </summary>
-        private NumericUpDown numericUpDown_abgz_setzen;
-        private Panel panel_abgz_setzen;
-        private Label label_abgz_setzen;
-        private Label label_scroll_u;
-        private Label label_scroll_id;
-        private Label label_uf_v;
-        private Label label_uf;
-        /// <summary>
-        /// Values here are shown in TextBoxes, not NumericUpDowns. Text in them has no range or
-        /// format guarantee, so anything parsing it back has to handle text that is not a number.
-        /// </summary>
-        private TextBox textBox_uf;
-        private Label label_idf_a;
-        private Label label_idf;
-        private TextBox textBox_idf;
-        private Panel panel1;
+        private void Label_scroll_u_Click(object sender, EventArgs e)
+        {
+            if (label_scroll_u.Text == "0,1")
+            {
+                numericUpDown_u.Increment = 1.0m;
+                label_scroll_u.Text = "1";
+            }
+            else if (label_scroll_u.Text == "1")
+            {
+                numericUpDown_u.Increment = 10.0m;
+                label_scroll_u.Text = "10";
+            }
+            else if (label_scroll_u.Text == "10")
+            {
+                numericUpDown_u.Increment = 100.0m;
+                label_scroll_u.Text = "100";
+            }
+            else if (label_scroll_u.Text == "100")
+            {
+                numericUpDown_u.Increment = 1000.0m;
+                label_scroll_u.Text = "1000";
+            }
+            else
+            {
+                // The increment goes back to 0.1 only when teiler_u is 10, which means one decimal
+                // place is transmitted. Otherwise it returns to 1.
+                if (GlobalRef.teiler_u == 10.0m)
+                {
+                    label_scroll_u.Text = "0,1";
+                    numericUpDown_u.Increment = 0.1m;
+                }
+                else
+                {
+                    label_scroll_u.Text = "1";
+                    numericUpDown_u.Increment = 1.0m;
+                }
+            }
+        }
+
+        private void label_scroll_u_MouseEnter(object sender, EventArgs e)
+        {
+            label_scroll_u.BackColor = Color.FromArgb(200, 230, 255); // Hellblau;
+        }
+
+        private void label_scroll_u_MouseLeave(object sender, EventArgs e)
+        {
+            label_scroll_u.BackColor = Color.FromArgb(255, 245, 170);
+        }
     }
 }
