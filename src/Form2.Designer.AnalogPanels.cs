@@ -6,8 +6,7 @@ namespace JJ_Calibration_Power_Devices_V10x
 {
     public partial class Form2 : Form
     {
-        #region InitializeComponentPart7
-        private void InitializeComponentPart7()
+        private void InitializeAnalogPanels()
         {
             button_iiafver_minus1.Size = new System.Drawing.Size(16, 16);
             button_iiafver_minus1.TabIndex = 483;
@@ -1049,6 +1048,5 @@ namespace JJ_Calibration_Power_Devices_V10x
             this.panel_abgleich_uaf.Controls.Add(this.label_uafver);
             this.panel_abgleich_uaf.Controls.Add(this.button_speichern_uaf);
         }
-        #endregion
     }
 }

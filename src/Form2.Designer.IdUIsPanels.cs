@@ -3,18 +3,13 @@ namespace JJ_Calibration_Power_Devices_V10x
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    /// <summary>
-    /// Class Name:  Form2
-    /// purpose   :  All the Form_Functions 
-    /// </summary>
     public partial class Form2 : Form
     {
 
-        #region InitializeComponentPart2()
         /// <summary>
         /// Offsets range 0–128, gains 0–4096, and power steps by 0.001.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeIdUIsPanels()
         {
             panel_soll.Controls.Add(panel_id);
             panel_soll.Controls.Add(panel_u);
@@ -1100,6 +1095,5 @@ namespace JJ_Calibration_Power_Devices_V10x
             this.numericUpDown_isof.TextAlign = HorizontalAlignment.Right;
             this.numericUpDown_isof.UpDownAlign = System.Windows.Forms.LeftRightAlignment.Left;
         }
-        #endregion
     }
 }

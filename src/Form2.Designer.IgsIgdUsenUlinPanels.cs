@@ -8,7 +8,7 @@ namespace JJ_Calibration_Power_Devices_V10x {
         /// <summary>
         /// Field limits: gains 16384 (ulin 4096), offsets 512 (ulin 128), minimum 0.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeIgsIgdUsenUlinPanels() {
             //
             // radioButton_shutd_on
             //

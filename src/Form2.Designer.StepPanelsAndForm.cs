@@ -11,7 +11,7 @@ namespace JJ_Calibration_Power_Devices_V10x
         /// <summary>
         /// Finishes form setup: resumes layout and ends init of each numeric box.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeStepPanelsAndForm()
         {
 			panel_abgleich_uaf.Controls.Add(button_start_uaf);
 			panel_abgleich_uaf.Controls.Add(panel_uafof);

@@ -5,7 +5,7 @@ namespace JJ_Calibration_Power_Devices_V10x
 		/// <summary>
 		/// Lays out ii and ui adjustment panels; gain 0–4096, offset 0–128.
 		/// </summary>
-		private void InitializeComponentPart6()
+		private void InitializeUiAndAdjustmentDataPanels()
 		{
 			this.button_iiver_minus10000.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.button_iiver_minus10000.Location = new System.Drawing.Point(31, 70);

@@ -9,7 +9,7 @@ namespace JJ_Calibration_Power_Devices_V10x {
         /// <summary>
         /// Lays out panels and controls; decimal {1,0,0,65536} means 0.1, scale one.
         /// </summary>
-        private void InitializeComponentPart5() {
+        private void InitializeUimUikIiPanels() {
             //
             // button_ulinof_plus1
             //

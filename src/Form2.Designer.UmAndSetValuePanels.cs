@@ -2,7 +2,7 @@ namespace JJ_Calibration_Power_Devices_V10x
 {
     public partial class Form2 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeUmAndSetValuePanels()
         {
             this.numericUpDown_isof.ValueChanged += new System.EventHandler(this.NumericUpDown_isof_ValueChanged);
             this.numericUpDown_isof.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericUpDown_isof_KeyPress);

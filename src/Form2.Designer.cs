@@ -6,7 +6,7 @@ namespace JJ_Calibration_Power_Devices_V10x
   public partial class Form2 : Form
   {
     /// <summary>
-    /// All controls are created and layout suspended before Part2 to Part8 run.
+    /// All controls are created and layout suspended before the methods that lay out the panels run.
     /// </summary>
     private void InitializeComponent()
     {
@@ -1035,13 +1035,13 @@ namespace JJ_Calibration_Power_Devices_V10x
       this.panel_soll.Controls.Add(this.panel_erc);
       this.panel_soll.Controls.Add(this.panel_do);
       this.panel_soll.Controls.Add(this.panel_abgleich_um);
-      InitializeComponentPart2();
-      InitializeComponentPart3();
-      InitializeComponentPart4();
-      InitializeComponentPart5();
-      InitializeComponentPart6();
-      InitializeComponentPart7();
-      InitializeComponentPart8();
+      InitializeIdUIsPanels();
+      InitializeUmAndSetValuePanels();
+      InitializeIgsIgdUsenUlinPanels();
+      InitializeUimUikIiPanels();
+      InitializeUiAndAdjustmentDataPanels();
+      InitializeAnalogPanels();
+      InitializeStepPanelsAndForm();
     }
   }
 }
