@@ -18,10 +18,8 @@ namespace JJ_Calibration_Power_Devices_V10x
         {
             int i, j, k, l;
             decimal dez;
-            // This array is replaced by the result of Split before it is read, so its size of
-            // 100000 has no effect.
-            string[] s = new string[100000];
-            char[] c = new char[1000];
+            string[] s;
+            char[] c;
 
             try
             {

@@ -479,7 +479,6 @@ namespace JJ_Calibration_Power_Devices_V10x
                         MessageBox.Show("Kommunikationsfehler! Bitte Beenden und Kommunikation neu aufbauen.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
                         MessageBox.Show("Communication Error! Please close software and start new communication.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    timer1.Enabled = false;                                 // stops the timer 
                 }
 
                 // Senden
